@@ -25,10 +25,10 @@ internal partial class Module1
 	internal static uint __exit_list_size_app_domain;
 
 	[global::System.Runtime.CompilerServices.FixedAddressValueType]
-	internal static unsafe delegate*<void>* __onexitbegin_app_domain;
+	internal static unsafe void** __onexitbegin_app_domain;
 
 	[global::System.Runtime.CompilerServices.FixedAddressValueType]
-	internal static unsafe delegate*<void>* __onexitend_app_domain;
+	internal static unsafe void** __onexitend_app_domain;
 
 	[global::System.Runtime.CompilerServices.FixedAddressValueType]
 	internal static unsafe void* gc;
@@ -36,133 +36,166 @@ internal partial class Module1
 	[global::System.Runtime.CompilerServices.FixedAddressValueType]
 	internal static int gd;
 
-	[global::System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall)]
+	[global::System.Runtime.CompilerServices.FixedAddressValueType]
+	internal static bool fn;
+
+	[global::System.Runtime.CompilerServices.FixedAddressValueType]
+	internal static unsafe global::PostDllMain* fo;
+
+	[global::System.Runtime.CompilerServices.FixedAddressValueType]
+	internal static bool fp;
+
+	[global::System.Runtime.CompilerServices.FixedAddressValueType]
+	internal static int fq;
+
+	[global::System.Runtime.CompilerServices.FixedAddressValueType]
+	internal static bool ft;
+
+	[global::System.Runtime.CompilerServices.FixedAddressValueType]
+	internal static uint fz;
+
+	[global::System.Runtime.CompilerServices.FixedAddressValueType]
+	internal static unsafe void** ga;
+
+	[global::System.Runtime.CompilerServices.FixedAddressValueType]
+	internal static unsafe void** gb;
+
+	[global::System.Runtime.CompilerServices.FixedAddressValueType]
+	internal static uint __native_dllmain_reason = uint.MaxValue;
+
+	[global::System.Runtime.CompilerServices.FixedAddressValueType]
+	internal static uint __native_vcclrit_reason = uint.MaxValue;
+
+	[global::System.Runtime.CompilerServices.FixedAddressValueType]
+	internal static global::__enative_startup_state __native_startup_state;
+
+	[global::System.Runtime.InteropServices.DllImport("mfc90.dll", EntryPoint = "?GetString@?$CSimpleStringT@D$0A@@ATL@@QBEPBDXZ", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall)]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe sbyte* ri(global::ATL.af* p0);
 
-	[global::System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall)]
+	[global::System.Runtime.InteropServices.DllImport("mfc90.dll", EntryPoint = "?IsEmpty@?$CSimpleStringT@D$0A@@ATL@@QBE_NXZ", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall)]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
 	[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
 	public static extern unsafe bool rj(global::ATL.af* p0);
 
-	[global::System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall)]
+	[global::System.Runtime.InteropServices.DllImport("mfc90.dll", EntryPoint = "??0?$CStringT@DV?$StrTraitMFC_DLL@DV?$ChTraitsCRT@D@ATL@@@@@ATL@@QAE@XZ", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall)]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe global::ATL.x* rk(global::ATL.x* p0);
 
-	[global::System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall)]
+	[global::System.Runtime.InteropServices.DllImport("mfc90.dll", EntryPoint = "??0?$CStringT@DV?$StrTraitMFC_DLL@DV?$ChTraitsCRT@D@ATL@@@@@ATL@@QAE@ABV01@@Z", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall)]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe global::ATL.x* rk(global::ATL.x* p0, global::ATL.x* p1);
 
-	[global::System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall)]
+	[global::System.Runtime.InteropServices.DllImport("mfc90.dll", EntryPoint = "??1?$CStringT@DV?$StrTraitMFC_DLL@DV?$ChTraitsCRT@D@ATL@@@@@ATL@@QAE@XZ", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall)]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe void rl(global::ATL.x* p0);
 
-	[global::System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall)]
+	[global::System.Runtime.InteropServices.DllImport("mfc90.dll", EntryPoint = "??4?$CStringT@DV?$StrTraitMFC_DLL@DV?$ChTraitsCRT@D@ATL@@@@@ATL@@QAEAAV01@ABV01@@Z", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall)]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe global::ATL.x* rm(global::ATL.x* p0, global::ATL.x* p1);
 
-	[global::System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall)]
+	[global::System.Runtime.InteropServices.DllImport("mfc90.dll", EntryPoint = "??Y?$CStringT@DV?$StrTraitMFC_DLL@DV?$ChTraitsCRT@D@ATL@@@@@ATL@@QAEAAV01@ABV?$CSimpleStringT@D$0A@@@1@@Z", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall)]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe global::ATL.x* rn(global::ATL.x* p0, global::ATL.af* p1);
 
-	[global::System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall)]
+	[global::System.Runtime.InteropServices.DllImport("mfc90.dll", EntryPoint = "??Y?$CStringT@DV?$StrTraitMFC_DLL@DV?$ChTraitsCRT@D@ATL@@@@@ATL@@QAEAAV01@D@Z", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall)]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe global::ATL.x* rn(global::ATL.x* p0, sbyte p1);
 
-	[global::System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall)]
+	[global::System.Runtime.InteropServices.DllImport("msvcp90.dll", EntryPoint = "??0?$basic_string@DU?$char_traits@D@std@@V?$allocator@D@2@@std@@QAE@ABV01@@Z", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall)]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe global::std.g* ro(global::std.g* p0, global::std.g* p1);
 
-	[global::System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall)]
+	[global::System.Runtime.InteropServices.DllImport("msvcp90.dll", EntryPoint = "??1?$basic_string@DU?$char_traits@D@std@@V?$allocator@D@2@@std@@QAE@XZ", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall)]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe void rp(global::std.g* p0);
 
-	[global::System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall)]
+	[global::System.Runtime.InteropServices.DllImport("msvcp90.dll", EntryPoint = "?c_str@?$basic_string@DU?$char_traits@D@std@@V?$allocator@D@2@@std@@QBEPBDXZ", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall)]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe sbyte* rq(global::std.g* p0);
 
-	[global::System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall)]
+	[global::System.Runtime.InteropServices.DllImport("mfc90.dll", EntryPoint = "??0?$CSimpleStringT@D$0A@@ATL@@QAE@PAUIAtlStringMgr@1@@Z", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall)]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe global::ATL.af* rr(global::ATL.af* p0, global::ATL.IAtlStringMgr* p1);
 
-	[global::System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall)]
+	[global::System.Runtime.InteropServices.DllImport("mfc90.dll", EntryPoint = "??1?$CSimpleStringT@D$0A@@ATL@@QAE@XZ", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall)]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe void rs(global::ATL.af* p0);
 
-	[global::System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall)]
+	[global::System.Runtime.InteropServices.DllImport("mfc90.dll", EntryPoint = "??4?$CStringT@DV?$StrTraitMFC_DLL@DV?$ChTraitsCRT@D@ATL@@@@@ATL@@QAEAAV01@PB_W@Z", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall)]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe global::ATL.x* rm(global::ATL.x* p0, char* p1);
 
-	[global::System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall)]
+	[global::System.Runtime.InteropServices.DllImport("msvcp90.dll", EntryPoint = "??0?$basic_string@DU?$char_traits@D@std@@V?$allocator@D@2@@std@@QAE@PBD@Z", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall)]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe global::std.g* ro(global::std.g* p0, sbyte* p1);
 
-	[global::System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall)]
+	[global::System.Runtime.InteropServices.DllImport("mfc90.dll", EntryPoint = "?Compare@?$CStringT@DV?$StrTraitMFC_DLL@DV?$ChTraitsCRT@D@ATL@@@@@ATL@@QBEHPBD@Z", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall)]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe int rt(global::ATL.x* p0, sbyte* p1);
 
-	[global::System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
+	[global::System.Runtime.InteropServices.DllImport("msvcr90.dll", EntryPoint = "??2@YAPAXI@Z", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe void* @new(uint p0);
 
-	[global::System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.StdCall)]
+	[global::System.Runtime.InteropServices.DllImport("user32.dll", EntryPoint = "DestroyWindow", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.StdCall)]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe int DestroyWindow(global::HWND__* p0);
 
-	[global::System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
+	[global::System.Runtime.InteropServices.DllImport("msvcr90.dll", EntryPoint = "__CxxQueryExceptionSize", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern int __CxxQueryExceptionSize();
 
-	[global::System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
+	[global::System.Runtime.InteropServices.DllImport("msvcr90.dll", EntryPoint = "__CxxDetectRethrow", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe int __CxxDetectRethrow(void* p0);
 
-	[global::System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.StdCall)]
+	[global::System.Runtime.InteropServices.DllImport("msvcr90.dll", EntryPoint = "_CxxThrowException", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.StdCall)]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe void _CxxThrowException(void* p0, global::_s__ThrowInfo* p1);
 
-	[global::System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.StdCall)]
+	[global::System.Runtime.InteropServices.DllImport("mfc90.dll", EntryPoint = "?AfxGetThread@@YGPAVCWinThread@@XZ", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.StdCall)]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe global::CWinThread* AfxGetThread();
 
-	[global::System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
+	[global::System.Runtime.InteropServices.DllImport("msvcr90.dll", EntryPoint = "__CxxUnregisterExceptionObject", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe void __CxxUnregisterExceptionObject(void* p0, int p1);
 
-	[global::System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
+	[global::System.Runtime.InteropServices.DllImport("msvcr90.dll", EntryPoint = "??3@YAXPAX@Z", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe void delete(void* p0);
 
-	[global::System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
+	[global::System.Runtime.InteropServices.DllImport("msvcr90.dll", EntryPoint = "__CxxExceptionFilter", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe int __CxxExceptionFilter(void* p0, void* p1, int p2, void* p3);
 
-	[global::System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
+	[global::System.Runtime.InteropServices.DllImport("msvcr90.dll", EntryPoint = "??_V@YAXPAX@Z", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe void ru(void* p0);
@@ -175,104 +208,118 @@ internal partial class Module1
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe global::HWND__* rw(global::Eyeshot.CEyeshotParentWnd* p0, global::tagRECT* p1, global::CWnd* p2, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool p3, uint p4);
 
+	[global::System.Runtime.InteropServices.DllImport("native", EntryPoint = "AcadIndexTriangle_new", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe global::Acad.AcadIndexTriangle* rx(global::Acad.AcadIndexTriangle* p0, uint p1, uint p2, uint p3);
 
+	[global::System.Runtime.InteropServices.DllImport("native", EntryPoint = "AcadColor_rgb", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe global::Acad.AcadColor* ry(global::Acad.AcadColor* p0, uint p1);
 
+	[global::System.Runtime.InteropServices.DllImport("native", EntryPoint = "AcadColor_id", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe global::Acad.AcadColor* ry(global::Acad.AcadColor* p0, global::Acad.AcadColorID p1);
 
+	[global::System.Runtime.InteropServices.DllImport("native", EntryPoint = "AcadVCT3_xyz", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe global::Acad.AcadVCT3* rz(global::Acad.AcadVCT3* p0, double* p1, double* p2, double* p3);
 
+	[global::System.Runtime.InteropServices.DllImport("native", EntryPoint = "AcadVCT3_new", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe global::Acad.AcadVCT3* rz(global::Acad.AcadVCT3* p0);
 
+	[global::System.Runtime.InteropServices.DllImport("native", EntryPoint = "AcadVCT3_add", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe global::Acad.AcadVCT3* sa(global::Acad.AcadVCT3* p0, global::Acad.AcadVCT3* p1, global::Acad.AcadVCT3* p2);
 
+	[global::System.Runtime.InteropServices.DllImport("native", EntryPoint = "AcadVCT3_sub", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe global::Acad.AcadVCT3* sb(global::Acad.AcadVCT3* p0, global::Acad.AcadVCT3* p1, global::Acad.AcadVCT3* p2);
 
+	[global::System.Runtime.InteropServices.DllImport("native", EntryPoint = "AcadMatrix_new", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe global::Acad.AcadMatrix* sc(global::Acad.AcadMatrix* p0, global::a.bw* p1);
 
+	[global::System.Runtime.InteropServices.DllImport("native", EntryPoint = "AcadMatrix_decompose", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
 	[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
 	public static extern unsafe bool sd(global::Acad.AcadMatrix* p0, double* p1, double* p2, double* p3, double* p4, global::Acad.AcadVCT3* p5);
 
+	[global::System.Runtime.InteropServices.DllImport("native", EntryPoint = "AcadEntityInfo_new", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe global::Acad.AcadEntityInfo* se(global::Acad.AcadEntityInfo* p0, global::Acad.AcadSpaceType p1, global::Acad.ILayer* p2, global::Acad.IBlock* p3, global::Acad.AcadColor* p4, global::Acad.ILineType* p5);
 
+	[global::System.Runtime.InteropServices.DllImport("native", EntryPoint = "AcadTextProps_new", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe global::Acad.AcadTextProps* sf(global::Acad.AcadTextProps* p0, double* p1);
 
+	[global::System.Runtime.InteropServices.DllImport("native", EntryPoint = "AcadTextPos_new", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe global::Acad.AcadTextPos* sg(global::Acad.AcadTextPos* p0, global::Acad.AcadVCT3* p1, global::Acad.AcadVCT3* p2, double* p3);
 
-	[global::System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
+	[global::System.Runtime.InteropServices.DllImport("msvcr90.dll", EntryPoint = "__CxxRegisterExceptionObject", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe int __CxxRegisterExceptionObject(void* p0, void* p1);
 
-	[global::System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.StdCall)]
+	[global::System.Runtime.InteropServices.DllImport("mfc90.dll", EntryPoint = "?AfxGetStringManager@@YGPAUIAtlStringMgr@ATL@@XZ", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.StdCall)]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe global::ATL.IAtlStringMgr* AfxGetStringManager();
 
-	[global::System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall)]
+	[global::System.Runtime.InteropServices.DllImport("msvcr90.dll", EntryPoint = "??0exception@std@@QAE@ABV01@@Z", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall)]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe global::std.exception* sh(global::std.exception* p0, global::std.exception* p1);
 
-	[global::System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall)]
+	[global::System.Runtime.InteropServices.DllImport("msvcr90.dll", EntryPoint = "??0exception@std@@QAE@ABQBD@Z", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall)]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe global::std.exception* sh(global::std.exception* p0, sbyte** p1);
 
-	[global::System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall)]
+	[global::System.Runtime.InteropServices.DllImport("msvcr90.dll", EntryPoint = "??0exception@std@@QAE@XZ", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall)]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe global::std.exception* sh(global::std.exception* p0);
 
-	[global::System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall)]
+	[global::System.Runtime.InteropServices.DllImport("msvcr90.dll", EntryPoint = "??1exception@std@@UAE@XZ", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall)]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe void si(global::std.exception* p0);
 
-	[global::System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
+	[global::System.Runtime.InteropServices.DllImport("msvcr90.dll", EntryPoint = "memmove_s", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe int memmove_s(void* p0, uint p1, void* p2, uint p3);
 
+	[global::System.Runtime.InteropServices.DllImport("native", EntryPoint = "InternalDllMain", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe int InternalDllMain(global::HINSTANCE__* p0, uint p1, void* p2);
 
-	[global::System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.StdCall)]
+	[global::System.Runtime.InteropServices.DllImport("mfc90.dll", EntryPoint = "?AfxIsModuleDll@@YGHXZ", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.StdCall)]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern int AfxIsModuleDll();
 
-	[global::System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.StdCall)]
+	[global::System.Runtime.InteropServices.DllImport("mfc90.dll", EntryPoint = "?AfxGetInstanceHandleHelper@@YGPAUHINSTANCE__@@XZ", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.StdCall)]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe global::HINSTANCE__* AfxGetInstanceHandleHelper();
 
+	[global::System.Runtime.InteropServices.DllImport("native", EntryPoint = "RawDllMain", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe int RawDllMain(global::HINSTANCE__* p0, uint p1, void* p2);
@@ -281,7 +328,7 @@ internal partial class Module1
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe void* _getFiberPtrId();
 
-	[global::System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
+	[global::System.Runtime.InteropServices.DllImport("msvcr90.dll", EntryPoint = "_amsg_exit", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern void _amsg_exit(int p0);
@@ -290,62 +337,75 @@ internal partial class Module1
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern void __security_init_cookie();
 
-	[global::System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.StdCall)]
+	[global::System.Runtime.InteropServices.DllImport("kernel32.dll", EntryPoint = "Sleep", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.StdCall)]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern void Sleep(uint p0);
 
-	[global::System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-	[global::System.Security.SuppressUnmanagedCodeSecurity]
-	public static extern void sj(string p0, global::System.Exception p1);
+	/// <summary>
+	/// Throws the module-load failure with its message and the exception that caused it.
+	/// </summary>
+	public static void sj(string p0, global::System.Exception p1)
+	{
+		throw new global::b.ModuleLoadException(p0, p1);
+	}
 
-	[global::System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-	[global::System.Security.SuppressUnmanagedCodeSecurity]
-	public static extern void sj(string p0);
+	public static void sj(string p0)
+	{
+		sj(p0, null);
+	}
 
-	[global::System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-	[global::System.Security.SuppressUnmanagedCodeSecurity]
-	public static extern void sk();
+	/// <summary>
+	/// The module-load failure without a message of its own.
+	/// </summary>
+	public static void sk()
+	{
+		sj(null);
+	}
 
-	[global::System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-	[global::System.Security.SuppressUnmanagedCodeSecurity]
-	public static extern void sl(global::System.Exception p0, global::System.Exception p1);
+	/// <summary>
+	/// A failure met while cleaning up after a failed load: both exceptions are passed on.
+	/// </summary>
+	public static void sl(global::System.Exception p0, global::System.Exception p1)
+	{
+		throw new global::b.ModuleLoadExceptionHandlerException(p0, p1);
+	}
 
-	[global::System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-	[global::System.Security.SuppressUnmanagedCodeSecurity]
-	public static extern void sm(global::System.EventHandler p0);
+	/// <summary>
+	/// Registers the unload handler for the domain's unload and the process's exit.
+	/// </summary>
+	public static void sm(global::System.EventHandler p0)
+	{
+		global::System.AppDomain.CurrentDomain.DomainUnload += p0;
+		global::System.AppDomain.CurrentDomain.ProcessExit += p0;
+	}
 
-	[global::System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
+	[global::System.Runtime.InteropServices.DllImport("msvcr90.dll", EntryPoint = "_cexit", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern void _cexit();
 
-	[global::System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
+	[global::System.Runtime.InteropServices.DllImport("msvcr90.dll", EntryPoint = "__FrameUnwindFilter", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe int __FrameUnwindFilter(global::_EXCEPTION_POINTERS* p0);
 
-	[global::System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
+	[global::System.Runtime.InteropServices.DllImport("msvcr90.dll", EntryPoint = "?terminate@@YAXXZ", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern void terminate();
 
-	[global::System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
+	[global::System.Runtime.InteropServices.DllImport("msvcr90.dll", EntryPoint = "_encode_pointer", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe void* _encode_pointer(void* p0);
 
-	[global::System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
+	[global::System.Runtime.InteropServices.DllImport("msvcr90.dll", EntryPoint = "_decode_pointer", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe void* _decode_pointer(void* p0);
 
-	[global::System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
+	[global::System.Runtime.InteropServices.DllImport("msvcr90.dll", EntryPoint = "_encoded_null", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe void* _encoded_null();
@@ -365,6 +425,14 @@ internal partial class Module1
 	internal static unsafe sbyte* gj(global::std.logic_error* e)
 	{
 		return rq((global::std.g*)((int)e + 12));
+	}
+
+	/// <summary>
+	/// The host model that the loader writes to, kept through the GCHandle at +0.
+	/// </summary>
+	internal static unsafe global::Acad.AcadModel gt(global::Eyeshot.EyeshotLoader* e)
+	{
+		return (global::Acad.AcadModel)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(new global::System.IntPtr(*(int*)e)).Target;
 	}
 
 	internal static unsafe void gu(global::std.y* e)
@@ -387,6 +455,40 @@ internal partial class Module1
 		*(int*)first = 0;
 		*(int*)((int)e + 8) = 0;
 		*(int*)((int)e + 12) = 0;
+	}
+
+	/// <summary>
+	/// A new AcadVCT3 vector holding the points, its room reserved by ja; gv and delete free it.
+	/// </summary>
+	internal static unsafe global::Acad.vAcadVCT3* gw(global::devDept.Geometry.Point3D[] points)
+	{
+		global::std.ah* vector = (global::std.ah*)@new(16);
+		ja(vector, (uint)points.Length);
+		for (int i = 0; i < points.Length; i++)
+		{
+			gx((global::Acad.AcadVCT3*)(*(int*)((int)vector + 8)), points[i]);
+			*(int*)((int)vector + 8) += 24;
+		}
+		return (global::Acad.vAcadVCT3*)vector;
+	}
+
+	internal static unsafe global::Acad.AcadVCT3* gx(global::Acad.AcadVCT3* e, global::devDept.Geometry.Point3D point)
+	{
+		double x = point.X;
+		double y = point.Y;
+		double z = point.Z;
+		return rz(e, &x, &y, &z);
+	}
+
+	/// <summary>
+	/// The host's entity info: the layer by its name, the block being written (model space when
+	/// there is none), and the colour and line type that ha and gz choose.
+	/// </summary>
+	internal static unsafe global::Acad.AcadEntityInfo* gy(global::Eyeshot.EyeshotLoader* e, global::devDept.Eyeshot.Entities.Entity entity, global::Acad.AcadEntityInfo* info)
+	{
+		global::Acad.IBlock* block = (global::Acad.IBlock*)(*(int*)((int)e + 4));
+		global::Acad.AcadSpaceType space = block == null ? global::Acad.AcadSpaceType.ModelSpace : global::Acad.AcadSpaceType.Block;
+		return se(info, space, gt(e).Layer(entity.LayerName), block, ha(e, entity), gz(e, entity));
 	}
 
 	/// <summary>
@@ -444,6 +546,63 @@ internal partial class Module1
 				return (global::Acad.AcadColor*)((int)e + 84);
 			}
 		}
+	}
+
+	/// <summary>
+	/// The host's line type for the entity's own dash pattern.
+	/// </summary>
+	internal static unsafe global::Acad.ILineType* gz(global::Eyeshot.EyeshotLoader* e, float[] pattern)
+	{
+		return gt(e).LineType(pattern);
+	}
+
+	/// <summary>
+	/// The host colour for the entity's own colour, built at +100; it holds until the next entity.
+	/// </summary>
+	internal static unsafe global::Acad.AcadColor* ha(global::Eyeshot.EyeshotLoader* e, global::System.Drawing.Color color)
+	{
+		return ry((global::Acad.AcadColor*)((int)e + 100), (uint)color.ToArgb() & 0xFFFFFFu);
+	}
+
+	/// <summary>
+	/// The module's start, called by the host: a loader that writes to the host's model, and the
+	/// hidden viewport form shown owned by the host's window; the viewport is handed back.
+	/// </summary>
+	internal static unsafe global::Eyeshot.EyeshotLoader* hb(global::HWND__* window, global::Acad.AcadModel model, out global::devDept.Eyeshot.ViewportUltimate viewport)
+	{
+		global::Eyeshot.EyeshotLoader* e = (global::Eyeshot.EyeshotLoader*)@new(108);
+		global::Eyeshot.CfesViewportForm form = new global::Eyeshot.CfesViewportForm();
+		*(int*)e = (int)global::System.Runtime.InteropServices.GCHandle.ToIntPtr(global::System.Runtime.InteropServices.GCHandle.Alloc(model));
+		*(int*)((int)e + 4) = 0;
+		*(int*)((int)e + 8) = (int)global::System.Runtime.InteropServices.GCHandle.ToIntPtr(global::System.Runtime.InteropServices.GCHandle.Alloc(form));
+		*(int*)((int)e + 76) = (int)model.LineType("ByLayer");
+		*(int*)((int)e + 80) = (int)model.LineType("ByBlock");
+		ry((global::Acad.AcadColor*)((int)e + 84), global::Acad.AcadColorID.ByLayer);
+		ry((global::Acad.AcadColor*)((int)e + 92), global::Acad.AcadColorID.ByBlock);
+		form.Show(new global::Eyeshot.WindowWrapper(window));
+		viewport = form.m_Viewport;
+		return e;
+	}
+
+	/// <summary>
+	/// Exports the entities of the viewport to the host's model.
+	/// </summary>
+	internal static unsafe void hc(global::Eyeshot.EyeshotLoader* e)
+	{
+		global::devDept.Eyeshot.ViewportUltimate viewport = ((global::Eyeshot.CfesViewportForm)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(new global::System.IntPtr(*(int*)((int)e + 8))).Target).m_Viewport;
+		he(e, viewport, viewport.Entities);
+	}
+
+	/// <summary>
+	/// The host's teardown: closes the hidden form and frees the loader.
+	/// </summary>
+	internal static unsafe void hd(global::Eyeshot.EyeshotLoader* e)
+	{
+		global::System.Runtime.InteropServices.GCHandle form = global::System.Runtime.InteropServices.GCHandle.FromIntPtr(new global::System.IntPtr(*(int*)((int)e + 8)));
+		((global::Eyeshot.CfesViewportForm)form.Target).Close();
+		form.Free();
+		global::System.Runtime.InteropServices.GCHandle.FromIntPtr(new global::System.IntPtr(*(int*)e)).Free();
+		delete(e);
 	}
 
 	/// <summary>
@@ -514,6 +673,164 @@ internal partial class Module1
 					hr(e, viewport, (global::devDept.Eyeshot.Entities.BlockReference)((object)entity));
 				}
 			}
+		}
+	}
+
+	internal static unsafe void hf(global::Eyeshot.EyeshotLoader* e, global::devDept.Eyeshot.Entities.Line line)
+	{
+		global::Acad.AcadEntityInfo info;
+		global::Acad.AcadVCT3 start;
+		global::Acad.AcadVCT3 end;
+		gt(e).AddLine(gy(e, line, &info), gx(&start, line.StartPoint), gx(&end, line.EndPoint));
+	}
+
+	internal static unsafe void hg(global::Eyeshot.EyeshotLoader* e, global::devDept.Eyeshot.Entities.LinearPath path)
+	{
+		global::Acad.AcadEntityInfo info;
+		global::Acad.vAcadVCT3* vertices = gw(path.Vertices);
+		gt(e).AddPolyline(gy(e, path, &info), vertices);
+		gv(vertices);
+		delete(vertices);
+	}
+
+	/// <summary>
+	/// The triangles go into an AcadIndexTriangle vector of 12-byte elements, built in place by rx.
+	/// </summary>
+	internal static unsafe void hh(global::Eyeshot.EyeshotLoader* e, global::devDept.Eyeshot.Entities.Mesh mesh)
+	{
+		global::Acad.AcadEntityInfo info;
+		global::Acad.vAcadVCT3* vertices = gw(mesh.Vertices);
+		global::Acad.vAcadIndexTriangle* triangles = (global::Acad.vAcadIndexTriangle*)@new(16);
+		int buffer = (int)@new((uint)mesh.Triangles.Length * 12);
+		for (int i = 0; i < mesh.Triangles.Length; i++)
+		{
+			rx((global::Acad.AcadIndexTriangle*)(buffer + i * 12), (uint)mesh.Triangles[i].V1, (uint)mesh.Triangles[i].V2, (uint)mesh.Triangles[i].V3);
+		}
+		*(int*)((int)triangles + 4) = buffer;
+		*(int*)((int)triangles + 8) = buffer + mesh.Triangles.Length * 12;
+		*(int*)((int)triangles + 12) = buffer + mesh.Triangles.Length * 12;
+		gt(e).AddMesh(gy(e, mesh, &info), vertices, triangles);
+		gv(vertices);
+		delete(vertices);
+		hy(triangles);
+		delete(triangles);
+	}
+
+	internal static unsafe void hi(global::Eyeshot.EyeshotLoader* e, global::devDept.Eyeshot.Entities.Curve curve)
+	{
+		global::Acad.AcadEntityInfo info;
+		global::Acad.vAcadVCT3* controlPoints = gw(curve.ControlPoints);
+		gt(e).AddSpline(gy(e, curve, &info), controlPoints, curve.KnotVector, curve.Degree);
+		gv(controlPoints);
+		delete(controlPoints);
+	}
+
+	internal static unsafe void hj(global::Eyeshot.EyeshotLoader* e, global::devDept.Eyeshot.Entities.Circle circle)
+	{
+		global::Acad.AcadEntityInfo info;
+		global::Acad.AcadVCT3 center;
+		gt(e).AddCircle(gy(e, circle, &info), gx(&center, circle.Center), circle.Radius);
+	}
+
+	internal static unsafe void hk(global::Eyeshot.EyeshotLoader* e, global::devDept.Eyeshot.Entities.Arc arc)
+	{
+		global::Acad.AcadEntityInfo info;
+		global::Acad.AcadVCT3 center;
+		gt(e).AddArc(gy(e, arc, &info), gx(&center, arc.Center), arc.Radius, arc.StartAngle, arc.EndAngle);
+	}
+
+	/// <summary>
+	/// The host takes the first axis as a vector from the centre and the second as a ratio to it.
+	/// </summary>
+	internal static unsafe void hl(global::Eyeshot.EyeshotLoader* e, global::devDept.Eyeshot.Entities.Ellipse ellipse)
+	{
+		global::Acad.AcadEntityInfo info;
+		global::Acad.AcadVCT3 center;
+		global::Acad.AcadVCT3 axis;
+		double radius = ellipse.RadiusX;
+		double zero = 0.0;
+		gt(e).AddEllipse(gy(e, ellipse, &info), gx(&center, ellipse.Center), rz(&axis, &radius, &zero, &zero), ellipse.RadiusY / ellipse.RadiusX);
+	}
+
+	internal static unsafe void hm(global::Eyeshot.EyeshotLoader* e, global::devDept.Eyeshot.Entities.EllipticalArc arc)
+	{
+		global::Acad.AcadEntityInfo info;
+		global::Acad.AcadVCT3 center;
+		global::Acad.AcadVCT3 axis;
+		double radius = arc.RadiusX;
+		double zero = 0.0;
+		gt(e).AddEllipticalArc(gy(e, arc, &info), gx(&center, arc.Center), rz(&axis, &radius, &zero, &zero), arc.RadiusY / arc.RadiusX, arc.StartAngle, arc.EndAngle);
+	}
+
+	internal static unsafe void hn(global::Eyeshot.EyeshotLoader* e, global::devDept.Eyeshot.Entities.Point point)
+	{
+		global::Acad.AcadEntityInfo info;
+		global::Acad.AcadVCT3 position;
+		gt(e).AddPoint(gy(e, point, &info), gx(&position, point.Position));
+	}
+
+	/// <summary>
+	/// A text, aligned at its insertion point; with a tag it is an attribute.
+	/// </summary>
+	internal static unsafe void ho(global::Eyeshot.EyeshotLoader* e, global::devDept.Eyeshot.Entities.Text text, string tag = null)
+	{
+		global::Acad.AcadEntityInfo info;
+		global::Acad.AcadVCT3 insertion;
+		global::Acad.AcadTextPos position;
+		global::Acad.AcadTextProps props;
+		double height = text.Height;
+		double rotation = text.Rotation;
+		gx(&insertion, text.InsertionPoint);
+		gt(e).AddText(gy(e, text, &info), sg(&position, &insertion, &insertion, &rotation), sf(&props, &height), text.TextString, tag);
+	}
+
+	internal static unsafe void hp(global::Eyeshot.EyeshotLoader* e, global::devDept.Eyeshot.Entities.AlignedDim dimension)
+	{
+		global::Acad.AcadEntityInfo info;
+		global::Acad.AcadVCT3 first;
+		global::Acad.AcadVCT3 second;
+		global::Acad.AcadVCT3 dimLine;
+		gt(e).AddAlignedDim(gy(e, dimension, &info), gx(&first, dimension.ExtLine1), gx(&second, dimension.ExtLine2), gx(&dimLine, dimension.DimLinePosition), dimension.Text);
+	}
+
+	internal static unsafe void hq(global::Eyeshot.EyeshotLoader* e, global::devDept.Eyeshot.Entities.Attribute attribute)
+	{
+		ho(e, attribute, attribute.Tag);
+	}
+
+	/// <summary>
+	/// The referenced block's own entities are written once, from the viewport's block definitions,
+	/// into the host block of that name; then the reference itself, with the insertion point, scale
+	/// and rotation of its transformation.
+	/// </summary>
+	internal static unsafe void hr(global::Eyeshot.EyeshotLoader* e, global::devDept.Eyeshot.ViewportUltimate viewport, global::devDept.Eyeshot.Entities.BlockReference reference)
+	{
+		global::Acad.AcadModel model = gt(e);
+		global::Acad.IBlock* block = model.FindBlock(reference.BlockName);
+		if (block == null)
+		{
+			block = model.AddBlock(reference.BlockName);
+			int outer = *(int*)((int)e + 4);
+			*(int*)((int)e + 4) = (int)block;
+			he(e, viewport, viewport.Blocks[reference.BlockName].Entities);
+			*(int*)((int)e + 4) = outer;
+		}
+		double* rows = stackalloc double[16];
+		for (int i = 0; i < 16; i++)
+		{
+			rows[i] = reference.Transformation.Matrix[i / 4, i % 4];
+		}
+		global::Acad.AcadMatrix matrix;
+		sc(&matrix, (global::a.bw*)rows);
+		double scaleX;
+		double scaleY;
+		double scaleZ;
+		double rotation;
+		global::Acad.AcadVCT3 insertion;
+		global::Acad.AcadEntityInfo info;
+		if (sd(&matrix, &scaleX, &scaleY, &scaleZ, &rotation, &insertion))
+		{
+			model.AddBlockReference(gy(e, reference, &info), block, &insertion, scaleX, scaleY, scaleZ, rotation);
 		}
 	}
 
@@ -710,6 +1027,17 @@ internal partial class Module1
 		return (global::std.bc._Node**)(*(int*)((int)e + 4) + 4);
 	}
 
+	/// <summary>
+	/// Destroys the whole tree from its root through ng, then frees the head and leaves it empty.
+	/// </summary>
+	internal static unsafe void jq(global::std.h* e)
+	{
+		ng(e, *jo(e));
+		delete((void*)(*(int*)((int)e + 4)));
+		*(int*)((int)e + 4) = 0;
+		*(int*)((int)e + 8) = 0;
+	}
+
 	internal static unsafe void jr(global::std.bh* e, global::std.bc._Node* _Ptr, uint count)
 	{
 		delete((void*)_Ptr);
@@ -756,6 +1084,14 @@ internal partial class Module1
 		return (global::std.bd._Node**)(*(int*)((int)e + 4) + 4);
 	}
 
+	internal static unsafe void jz(global::std.u* e)
+	{
+		nh(e, *jy(e));
+		delete((void*)(*(int*)((int)e + 4)));
+		*(int*)((int)e + 4) = 0;
+		*(int*)((int)e + 8) = 0;
+	}
+
 	internal static unsafe sbyte* ka(global::std.be._Node* _Pnode)
 	{
 		return (sbyte*)((int)_Pnode + 21);
@@ -774,6 +1110,14 @@ internal partial class Module1
 	internal static unsafe global::std.be._Node** ke(global::std.v* e)
 	{
 		return (global::std.be._Node**)(*(int*)((int)e + 4) + 4);
+	}
+
+	internal static unsafe void kf(global::std.v* e)
+	{
+		nk(e, *ke(e));
+		delete((void*)(*(int*)((int)e + 4)));
+		*(int*)((int)e + 4) = 0;
+		*(int*)((int)e + 8) = 0;
 	}
 
 	internal static unsafe global::Acad.ILayer** kg(global::std.ap* e, global::Acad.ILayer** _Ptr, uint _Count, global::Acad.ILayer** _Val)
@@ -811,6 +1155,14 @@ internal partial class Module1
 	internal static unsafe global::std.bf._Node** kl(global::std.w* e)
 	{
 		return (global::std.bf._Node**)(*(int*)((int)e + 4) + 4);
+	}
+
+	internal static unsafe void km(global::std.w* e)
+	{
+		no(e, *kl(e));
+		delete((void*)(*(int*)((int)e + 4)));
+		*(int*)((int)e + 4) = 0;
+		*(int*)((int)e + 8) = 0;
 	}
 
 	internal static unsafe global::Acad.IBlock** kn(global::std.ar* e, global::Acad.IBlock** _Ptr, uint _Count, global::Acad.IBlock** _Val)
@@ -852,9 +1204,22 @@ internal partial class Module1
 		delete((void*)_Ptr);
 	}
 
+	/// <summary>
+	/// The vector would outgrow a 32-bit size.
+	/// </summary>
+	internal static void kv()
+	{
+		throw new global::System.ArgumentOutOfRangeException("_Count", "vector<T> too long");
+	}
+
 	internal static unsafe void kw(global::std.av* e, global::Acad.AcadVCT3* _Ptr, uint count)
 	{
 		delete((void*)_Ptr);
+	}
+
+	internal static unsafe global::Acad.AcadVCT3* kx(global::std.av* e, uint _Count)
+	{
+		return (global::Acad.AcadVCT3*)@new(_Count * 24);
 	}
 
 	internal static unsafe void ky(global::std.ai* e, global::Acad.vAcadVCT3* _First, global::Acad.vAcadVCT3* _Last)
@@ -935,6 +1300,19 @@ internal partial class Module1
 	internal static unsafe void mu(global::std.bb* e, float* _Ptr, uint count)
 	{
 		delete((void*)_Ptr);
+	}
+
+	/// <summary>
+	/// Copy-constructs an AcadVCT3 vector: ja reserves exactly the source's size, and pd copies the
+	/// elements; an empty source leaves the vector empty with no buffer.
+	/// </summary>
+	internal static unsafe global::std.ah* mw(global::std.ah* e, global::std.ah* _Right)
+	{
+		if (ja(e, (uint)((*(int*)((int)_Right + 8) - *(int*)((int)_Right + 4)) / 24)))
+		{
+			*(int*)((int)e + 8) = (int)pd(e, (global::Acad.AcadVCT3*)(*(int*)((int)_Right + 4)), (global::Acad.AcadVCT3*)(*(int*)((int)_Right + 8)), (global::Acad.AcadVCT3*)(*(int*)((int)e + 4)));
+		}
+		return e;
 	}
 
 	/// <summary>
@@ -1318,6 +1696,34 @@ internal partial class Module1
 		*(int*)((int)_Ptr + 12) = 0;
 	}
 
+	/// <summary>
+	/// Empties the vector by moving its end back to its begin; the buffer is kept.
+	/// </summary>
+	internal static unsafe void oz(global::std.ah* e)
+	{
+		*(int*)((int)e + 8) = *(int*)((int)e + 4);
+	}
+
+	/// <summary>
+	/// Copies the 24-byte elements of [_First,_Last) to _Dest and returns one past the last written.
+	/// </summary>
+	internal static unsafe global::Acad.AcadVCT3* pc(global::Acad.AcadVCT3* _First, global::Acad.AcadVCT3* _Last, global::Acad.AcadVCT3* _Dest)
+	{
+		while (_First != _Last)
+		{
+			*_Dest++ = *_First++;
+		}
+		return _Dest;
+	}
+
+	/// <summary>
+	/// Copies into room not yet holding elements; the elements are plain values, so this is pc.
+	/// </summary>
+	internal static unsafe global::Acad.AcadVCT3* pd(global::std.ah* e, global::Acad.AcadVCT3* _First, global::Acad.AcadVCT3* _Last, global::Acad.AcadVCT3* _Dest)
+	{
+		return pc(_First, _Last, _Dest);
+	}
+
 	[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static unsafe bool pa(global::std.k* e, global::std.k* _Right)
 	{
@@ -1395,6 +1801,32 @@ internal partial class Module1
 	}
 
 	/// <summary>
+	/// The module has a per-process part: pn attaches it and registers its detach.
+	/// </summary>
+	[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+	internal static bool pr()
+	{
+		return true;
+	}
+
+	/// <summary>
+	/// The module has a native part: its MFC DLL state, which pi sets up.
+	/// </summary>
+	[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+	internal static bool ps()
+	{
+		return true;
+	}
+
+	/// <summary>
+	/// The default domain's start: a call into it through pq.
+	/// </summary>
+	internal static unsafe void pu()
+	{
+		pq(null);
+	}
+
+	/// <summary>
 	/// True when one of the two init paths has not run yet and, for the second, native startup is
 	/// still at state zero.
 	/// </summary>
@@ -1452,11 +1884,96 @@ internal partial class Module1
 		pu();
 	}
 
+	/// <summary>
+	/// Runs an exit list once, last in first out, then frees it and drops its reference on the lock.
+	/// </summary>
+	[global::System.Diagnostics.DebuggerStepThrough]
+	internal static unsafe void qe(ref void** _Begin, ref void** _End, ref uint _Size)
+	{
+		if (_Size != 0)
+		{
+			void** begin = (void**)_decode_pointer(_Begin);
+			void** end = (void**)_decode_pointer(_End);
+			_Size = 0;
+			while (--end >= begin)
+			{
+				((delegate*<void>)_decode_pointer(*end))();
+			}
+			global::System.Runtime.InteropServices.Marshal.FreeHGlobal(new global::System.IntPtr(begin));
+			_Begin = null;
+			_End = null;
+			rf();
+		}
+	}
+
 	[global::System.Diagnostics.DebuggerStepThrough]
 	internal static unsafe void qh(global::b.LanguageSupport* e)
 	{
 		qt((global::ca*)e, "The C++ module failed to load during registration for the unload events.\n");
 		sm(new global::System.EventHandler(qm));
+	}
+
+	/// <summary>
+	/// The module's steps in order, each naming itself in the handle's message and recording its
+	/// progress: the default domain, native start-up and the per-process part when pt says they are
+	/// needed, the per-domain part, and the unload handler.
+	/// </summary>
+	[global::System.Diagnostics.DebuggerStepThrough]
+	internal static unsafe void qi(global::b.LanguageSupport* e)
+	{
+		// The domain's own variables start from their initial values.
+		pv();
+		pw();
+		px();
+		py();
+		pz();
+		qa();
+		qb();
+		fa = global::System.AppDomain.CurrentDomain.IsDefaultAppDomain();
+		if (fa)
+		{
+			fi = global::b.Progress.State.Started;
+			qd(e);
+			fi = global::b.Progress.State.Finished;
+		}
+		if (pt())
+		{
+			qt((global::ca*)e, "The C++ module failed to load during native initialization.\n");
+			fd = global::b.Progress.State.Started;
+			if (!pp())
+			{
+				throw new global::System.InvalidOperationException("Managed code cannot start while a native DllMain attaches or detaches the module.");
+			}
+			// The C runtime is started here only when nobody has started it yet; qk then ends it.
+			if (ps() && !fp)
+			{
+				if (__native_startup_state == global::__enative_startup_state.__uninitialized)
+				{
+					__native_startup_state = global::__enative_startup_state.__initializing;
+					fo = (global::PostDllMain*)@new(8);
+					pi(fo);
+					__native_startup_state = global::__enative_startup_state.__initialized;
+					ft = true;
+				}
+				fp = true;
+			}
+			fd = global::b.Progress.State.Finished;
+			qt((global::ca*)e, "The C++ module failed to load during process initialization.\n");
+			fl = global::b.Progress.State.Started;
+			if (pr() && !fn)
+			{
+				_initatexit_m();
+				pn();
+				fn = true;
+			}
+			fl = global::b.Progress.State.Finished;
+		}
+		qt((global::ca*)e, "The C++ module failed to load during appdomain initialization.\n");
+		ey = global::b.Progress.State.Started;
+		_initatexit_app_domain();
+		ey = global::b.Progress.State.Finished;
+		qh(e);
+		ff = 1;
 	}
 
 	internal static void qj()
@@ -1481,6 +1998,14 @@ internal partial class Module1
 		}
 		fp = false;
 		return 0;
+	}
+
+	/// <summary>
+	/// The default domain's end: qk runs the process-wide exit functions.
+	/// </summary>
+	internal static unsafe void ql()
+	{
+		qk(null);
 	}
 
 	/// <summary>
@@ -1527,6 +2052,25 @@ internal partial class Module1
 		catch
 		{
 			sl(innerException, null);
+		}
+	}
+
+	/// <summary>
+	/// The first use of the module in an AppDomain starts it once. The handle lives in low memory,
+	/// since qr keeps it in a 4-byte word.
+	/// </summary>
+	static unsafe Module1()
+	{
+		global::b.LanguageSupport* e = (global::b.LanguageSupport*)@new(4);
+		qp(e);
+		try
+		{
+			qo(e);
+		}
+		finally
+		{
+			qq(e);
+			delete(e);
 		}
 	}
 
@@ -1632,6 +2176,32 @@ internal partial class Module1
 		return null;
 	}
 
+	/// <summary>
+	/// Keeps the lock object through a GCHandle whose value sits in gc.
+	/// </summary>
+	[global::System.Diagnostics.DebuggerStepThrough]
+	internal static unsafe void qx(object lockObject)
+	{
+		gc = global::System.Runtime.InteropServices.GCHandle.ToIntPtr(global::System.Runtime.InteropServices.GCHandle.Alloc(lockObject)).ToPointer();
+	}
+
+	[global::System.Diagnostics.DebuggerStepThrough]
+	internal static object qy()
+	{
+		global::System.ValueType handle = qw();
+		return handle == null ? null : ((global::System.Runtime.InteropServices.GCHandle)handle).Target;
+	}
+
+	[global::System.Diagnostics.DebuggerStepThrough]
+	internal static unsafe void qz()
+	{
+		if (gc != null)
+		{
+			((global::System.Runtime.InteropServices.GCHandle)qw()).Free();
+			gc = null;
+		}
+	}
+
 	[global::System.Diagnostics.DebuggerStepThrough]
 	[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static bool ra()
@@ -1704,8 +2274,8 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// The exit table is 128 bytes of unmanaged memory holding 32 function pointers of 4 bytes
-	/// each, and the pointer is stored encoded.
+	/// The exit table is unmanaged memory holding 32 function pointers of the pointer size, and the
+	/// pointer is stored encoded.
 	/// </summary>
 	[global::System.Diagnostics.DebuggerStepThrough]
 	internal static unsafe int _initatexit_m()
@@ -1713,8 +2283,8 @@ internal partial class Module1
 		int result = 0;
 		if (re())
 		{
-			global::System.IntPtr table = global::System.Runtime.InteropServices.Marshal.AllocHGlobal(128);
-			ga = (delegate*<void>*)_encode_pointer(table.ToPointer());
+			global::System.IntPtr table = global::System.Runtime.InteropServices.Marshal.AllocHGlobal(32 * global::System.IntPtr.Size);
+			ga = (void**)_encode_pointer(table.ToPointer());
 			gb = ga;
 			fz = 32u;
 			result = 1;
@@ -1725,12 +2295,11 @@ internal partial class Module1
 	[global::System.Diagnostics.DebuggerStepThrough]
 	internal static unsafe int _initatexit_app_domain()
 	{
-		// Same 128-byte, 32-slot table for per-domain exit functions; it returns 1 even when re
-		// fails.
+		// Same 32-slot table for per-domain exit functions; it returns 1 even when re fails.
 		if (re())
 		{
-			global::System.IntPtr table = global::System.Runtime.InteropServices.Marshal.AllocHGlobal(128);
-			__onexitbegin_app_domain = (delegate*<void>*)_encode_pointer(table.ToPointer());
+			global::System.IntPtr table = global::System.Runtime.InteropServices.Marshal.AllocHGlobal(32 * global::System.IntPtr.Size);
+			__onexitbegin_app_domain = (void**)_encode_pointer(table.ToPointer());
 			__onexitend_app_domain = __onexitbegin_app_domain;
 			__exit_list_size_app_domain = 32u;
 		}
@@ -1753,5 +2322,51 @@ internal partial class Module1
 		global::System.RuntimeMethodHandle method = rg().ResolveMethodHandle((int)methodToken);
 		global::System.IntPtr function = method.GetFunctionPointer();
 		return (delegate*<void*>)function.ToPointer();
+	}
+
+	/// <summary>
+	/// Appends a function to the process exit list under the lock, doubling the list when it is
+	/// full; once the list has run and been freed, nothing more is taken.
+	/// </summary>
+	[global::System.Diagnostics.DebuggerStepThrough]
+	internal static unsafe int _atexit_m(delegate*<void> _Function)
+	{
+		int result = -1;
+		if (fz != 0 && rc())
+		{
+			try
+			{
+				void** begin = (void**)_decode_pointer(ga);
+				void** end = (void**)_decode_pointer(gb);
+				uint count = (uint)(end - begin);
+				if (count == fz)
+				{
+					begin = (void**)global::System.Runtime.InteropServices.Marshal.ReAllocHGlobal(new global::System.IntPtr(begin), new global::System.IntPtr(2 * fz * global::System.IntPtr.Size)).ToPointer();
+					end = begin + count;
+					fz = 2 * fz;
+					ga = (void**)_encode_pointer(begin);
+				}
+				*end = _encode_pointer((void*)_Function);
+				gb = (void**)_encode_pointer(end + 1);
+				result = 0;
+			}
+			finally
+			{
+				rd();
+			}
+		}
+		return result;
+	}
+
+	[global::System.Diagnostics.DebuggerStepThrough]
+	internal static unsafe void _exit_callback()
+	{
+		qe(ref ga, ref gb, ref fz);
+	}
+
+	[global::System.Diagnostics.DebuggerStepThrough]
+	internal static unsafe void _app_exit_callback()
+	{
+		qe(ref __onexitbegin_app_domain, ref __onexitend_app_domain, ref __exit_list_size_app_domain);
 	}
 }
