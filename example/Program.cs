@@ -38,7 +38,7 @@ static class Program
 			Console.WriteLine(entity);
 		}
 		Form hidden = viewport.FindForm();
-		Console.WriteLine("hidden form: owner {0}, location {1}, client size {2}, in taskbar {3}", hidden.Owner == window ? "the host window" : "" + hidden.Owner, hidden.Location, hidden.ClientSize, hidden.ShowInTaskbar);
+		Console.WriteLine("hidden form: owner {0}, bounds {1}, client size {2}, in taskbar {3}", hidden.Owner == window ? "the host window" : "" + hidden.Owner, hidden.Bounds, hidden.ClientSize, hidden.ShowInTaskbar);
 		Module1.hd(loader);
 		window.Close();
 	}

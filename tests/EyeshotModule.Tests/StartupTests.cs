@@ -1,0 +1,81 @@
+using System;
+using Xunit;
+
+public unsafe class StartupTests
+{
+	static void CountExit()
+	{
+		string count = Environment.GetEnvironmentVariable("MODULE1_EXITS") ?? "0";
+		Environment.SetEnvironmentVariable("MODULE1_EXITS", (int.Parse(count) + 1).ToString());
+	}
+
+	static void UseAndRegister()
+	{
+		Module1._atexit_m(&CountExit);
+	}
+
+	static void UseRegisterAndUnloadTwice()
+	{
+		UseAndRegister();
+		Module1.qm(null, EventArgs.Empty);
+		Module1.qm(null, EventArgs.Empty);
+		AppDomain.CurrentDomain.SetData("exits", Environment.GetEnvironmentVariable("MODULE1_EXITS"));
+	}
+
+	static void StartWhileADllMainRuns()
+	{
+		Module1.fn = false;
+		Module1.__native_dllmain_reason = 1;
+		b.LanguageSupport* e = (b.LanguageSupport*)Module1.@new(4);
+		Module1.qp(e);
+		try
+		{
+			Module1.qo(e);
+		}
+		catch (b.ModuleLoadException exception)
+		{
+			AppDomain.CurrentDomain.SetData("failure", exception.Message + "|" + exception.InnerException.GetType().Name);
+		}
+	}
+
+	static AppDomain Child()
+	{
+		return AppDomain.CreateDomain("child", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory });
+	}
+
+	[Fact]
+	public void TheFirstUseInitialisesTheModuleOnce()
+	{
+		Assert.Equal(1, Module1.ff);
+		Assert.Equal(1, Module1.fq);
+		Assert.True(Module1.fn && Module1.fp);
+		Assert.Equal(b.Progress.State.Finished, Module1.ey);
+		Assert.True(Module1.fz >= 32 && Module1.__exit_list_size_app_domain == 32);
+	}
+
+	[Fact]
+	public void UnloadingAChildDomainRunsItsExitFunctionsOnce()
+	{
+		Environment.SetEnvironmentVariable("MODULE1_EXITS", "0");
+		AppDomain domain = Child();
+		domain.DoCallBack(UseAndRegister);
+		AppDomain.Unload(domain);
+		Assert.Equal("1", Environment.GetEnvironmentVariable("MODULE1_EXITS"));
+
+		Environment.SetEnvironmentVariable("MODULE1_EXITS", "0");
+		domain = Child();
+		domain.DoCallBack(UseRegisterAndUnloadTwice);
+		Assert.Equal("1", domain.GetData("exits"));
+		AppDomain.Unload(domain);
+		Assert.Equal("1", Environment.GetEnvironmentVariable("MODULE1_EXITS"));
+	}
+
+	[Fact]
+	public void AFailingStepSurfacesWithItsMessage()
+	{
+		AppDomain domain = Child();
+		domain.DoCallBack(StartWhileADllMainRuns);
+		Assert.Equal("The C++ module failed to load during native initialization.\n|InvalidOperationException", domain.GetData("failure"));
+		AppDomain.Unload(domain);
+	}
+}
