@@ -37,6 +37,7 @@ static class Program
 		{
 			Console.WriteLine(entity);
 		}
+		Console.WriteLine("layers: {0}; line types: {1}; blocks: {2}", string.Join(", ", model.Layers), string.Join(", ", model.LineTypes), string.Join(", ", model.Blocks));
 		Form hidden = viewport.FindForm();
 		Console.WriteLine("hidden form: owner {0}, bounds {1}, client size {2}, in taskbar {3}", hidden.Owner == window ? "the host window" : "" + hidden.Owner, hidden.Bounds, hidden.ClientSize, hidden.ShowInTaskbar);
 		Module1.hd(loader);

@@ -100,7 +100,7 @@ internal partial class Module1
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe global::ATL.x* rm(global::ATL.x* p0, global::ATL.x* p1);
 
-	[global::System.Runtime.InteropServices.DllImport("mfc90.dll", EntryPoint = "??Y?$CStringT@DV?$StrTraitMFC_DLL@DV?$ChTraitsCRT@D@ATL@@@@@ATL@@QAEAAV01@ABV?$CSimpleStringT@D$0A@@@1@@Z", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall)]
+	[global::System.Runtime.InteropServices.DllImport("mfc90.dll", EntryPoint = "??Y?$CStringT@DV?$StrTraitMFC_DLL@DV?$ChTraitsCRT@D@ATL@@@@@ATL@@QAEAAV01@ABV?$CSimpleStringT@D$0A@@1@@Z", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.ThisCall)]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe global::ATL.x* rn(global::ATL.x* p0, global::ATL.af* p1);

@@ -9,9 +9,13 @@ public unsafe class StartupTests
 		Environment.SetEnvironmentVariable("MODULE1_EXITS", (int.Parse(count) + 1).ToString());
 	}
 
+	// More than the 32 slots that the exit list starts with, so that it grows.
 	static void UseAndRegister()
 	{
-		Module1._atexit_m(&CountExit);
+		for (int i = 0; i < 33; i++)
+		{
+			Module1._atexit_m(&CountExit);
+		}
 	}
 
 	static void UseRegisterAndUnloadTwice()
@@ -60,14 +64,14 @@ public unsafe class StartupTests
 		AppDomain domain = Child();
 		domain.DoCallBack(UseAndRegister);
 		AppDomain.Unload(domain);
-		Assert.Equal("1", Environment.GetEnvironmentVariable("MODULE1_EXITS"));
+		Assert.Equal("33", Environment.GetEnvironmentVariable("MODULE1_EXITS"));
 
 		Environment.SetEnvironmentVariable("MODULE1_EXITS", "0");
 		domain = Child();
 		domain.DoCallBack(UseRegisterAndUnloadTwice);
-		Assert.Equal("1", domain.GetData("exits"));
+		Assert.Equal("33", domain.GetData("exits"));
 		AppDomain.Unload(domain);
-		Assert.Equal("1", Environment.GetEnvironmentVariable("MODULE1_EXITS"));
+		Assert.Equal("33", Environment.GetEnvironmentVariable("MODULE1_EXITS"));
 	}
 
 	[Fact]
