@@ -12,7 +12,11 @@
 #include <sys/mman.h>
 
 /* operator new / delete. The module keeps pointers in 4-byte words, so all memory comes from
-   mappings below 2 GiB (MAP_32BIT); freed blocks go on a first-fit list. */
+   mappings below 2 GiB: MAP_32BIT on x86-64; elsewhere a mapping asked for at a low address, kept
+   only when it lies wholly below 2 GiB. Freed blocks go on a first-fit list. */
+#ifndef MAP_32BIT
+#define MAP_32BIT 0
+#endif
 typedef struct block { size_t size; struct block *next; } block;
 static block *free_list;
 static char *arena, *arena_end;
@@ -34,7 +38,12 @@ void *operator_new(unsigned size)
 	if (!found) {
 		if (!arena || (size_t)(arena_end - arena) < need + sizeof(block)) {
 			size_t chunk = need + sizeof(block) > (64u << 20) ? need + sizeof(block) : (64u << 20);
-			char *mapped = mmap(NULL, chunk, PROT_READ | PROT_WRITE, MAP_PRIVATE | MAP_ANONYMOUS | MAP_32BIT, -1, 0);
+			uintptr_t next = arena_end ? ((uintptr_t)arena_end + 0xffff) & ~(uintptr_t)0xffff : 256u << 20;
+			char *mapped = mmap(MAP_32BIT ? NULL : (void *)next, chunk, PROT_READ | PROT_WRITE, MAP_PRIVATE | MAP_ANONYMOUS | MAP_32BIT, -1, 0);
+			if (mapped != MAP_FAILED && (uintptr_t)mapped + chunk > 0x80000000u) {
+				munmap(mapped, chunk);
+				mapped = MAP_FAILED;
+			}
 			if (mapped != MAP_FAILED) {
 				arena = mapped;
 				arena_end = mapped + chunk;
