@@ -228,17 +228,14 @@ internal partial class Module1
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe global::Acad.AcadVCT3* rz(global::Acad.AcadVCT3* p0, double* p1, double* p2, double* p3);
 
-	[global::System.Runtime.InteropServices.DllImport("native", EntryPoint = "AcadVCT3_new", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe global::Acad.AcadVCT3* rz(global::Acad.AcadVCT3* p0);
 
-	[global::System.Runtime.InteropServices.DllImport("native", EntryPoint = "AcadVCT3_add", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe global::Acad.AcadVCT3* sa(global::Acad.AcadVCT3* p0, global::Acad.AcadVCT3* p1, global::Acad.AcadVCT3* p2);
 
-	[global::System.Runtime.InteropServices.DllImport("native", EntryPoint = "AcadVCT3_sub", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe global::Acad.AcadVCT3* sb(global::Acad.AcadVCT3* p0, global::Acad.AcadVCT3* p1, global::Acad.AcadVCT3* p2);

@@ -134,17 +134,6 @@ AcadVCT3 *AcadVCT3_xyz(AcadVCT3 *v, const double *x, const double *y, const doub
 	v->x = *x, v->y = *y, v->z = *z;
 	return v;
 }
-AcadVCT3 *AcadVCT3_new(AcadVCT3 *v) { v->x = v->y = v->z = 0; return v; }
-AcadVCT3 *AcadVCT3_add(AcadVCT3 *r, const AcadVCT3 *a, const AcadVCT3 *b)
-{
-	r->x = a->x + b->x, r->y = a->y + b->y, r->z = a->z + b->z;
-	return r;
-}
-AcadVCT3 *AcadVCT3_sub(AcadVCT3 *r, const AcadVCT3 *a, const AcadVCT3 *b)
-{
-	r->x = a->x - b->x, r->y = a->y - b->y, r->z = a->z - b->z;
-	return r;
-}
 AcadMatrix *AcadMatrix_new(AcadMatrix *m, const double *rows) { memcpy(m->m, rows, sizeof m->m); return m; }
 
 /* Row-major 4x4 matrix: scale is the length of each axis column, rotation the angle of the x axis in
