@@ -136,17 +136,20 @@ AcadVCT3 *AcadVCT3_xyz(AcadVCT3 *v, const double *x, const double *y, const doub
 }
 AcadMatrix *AcadMatrix_new(AcadMatrix *m, const double *rows) { memcpy(m->m, rows, sizeof m->m); return m; }
 
-/* Row-major 4x4 matrix: scale is the length of each axis column, rotation the angle of the x axis in
-   the XY plane, insertion the translation column. False when an axis has collapsed. */
+/* Row-major 4x4 matrix: scale is the length of each axis column, the x scale negative for a mirror,
+   rotation the angle in the XY plane of the x axis divided by that scale, insertion the translation
+   column. False when an axis has collapsed. */
 int AcadMatrix_decompose(const AcadMatrix *m, double *sx, double *sy, double *sz, double *rotation, AcadVCT3 *insertion)
 {
 	const double *a = m->m;
 	*sx = sqrt(a[0] * a[0] + a[4] * a[4] + a[8] * a[8]);
 	*sy = sqrt(a[1] * a[1] + a[5] * a[5] + a[9] * a[9]);
 	*sz = sqrt(a[2] * a[2] + a[6] * a[6] + a[10] * a[10]);
-	*rotation = atan2(a[4], a[0]);
+	if (a[0] * (a[5] * a[10] - a[6] * a[9]) - a[1] * (a[4] * a[10] - a[6] * a[8]) + a[2] * (a[4] * a[9] - a[5] * a[8]) < 0)
+		*sx = -*sx;
+	*rotation = atan2(a[4] / *sx, a[0] / *sx);
 	insertion->x = a[3], insertion->y = a[7], insertion->z = a[11];
-	return *sx > 0 && *sy > 0 && *sz > 0;
+	return *sx != 0 && *sy > 0 && *sz > 0;
 }
 
 AcadEntityInfo *AcadEntityInfo_new(AcadEntityInfo *info, int space, void *layer, void *block, const AcadColor *color, void *line_type)

@@ -119,4 +119,17 @@ public unsafe class ExportTests : IDisposable
 		Assert.Equal(new[] { "Point", "BlockReference Mark", "BlockReference Mark" }, model.Entities.Select(entity => entity.Kind));
 		Assert.Equal(new[] { "Mark" }, model.Blocks);
 	}
+
+	[Fact]
+	public void AMirroredReferenceKeepsItsMirror()
+	{
+		viewport.Blocks["Door"] = new Block();
+		var reference = new BlockReference { BlockName = "Door" };
+		reference.Transformation.Matrix = new double[,] { { -1, 0, 0, 5 }, { 0, 1, 0, 0 }, { 0, 0, 1, 0 }, { 0, 0, 0, 1 } };
+		viewport.Entities.Add(reference);
+
+		Module1.hc(loader);
+
+		Assert.Equal("at (5,0,0) scale -1,1,1 rot 0", model.Entities.Single().Geometry);
+	}
 }
