@@ -17,7 +17,7 @@ static class Program
 		var window = new Form { Text = "Host" };
 		window.Show();
 		var model = new Acad.AcadModel();
-		Eyeshot.EyeshotLoader* loader = Module1.hb((HWND__*)window.Handle, model, out ViewportUltimate viewport);
+		Eyeshot.EyeshotLoader* loader = Module1.Start((HWND__*)window.Handle, model, out ViewportUltimate viewport);
 
 		viewport.Entities.Add(new Line { StartPoint = Point3D.Origin, EndPoint = new Point3D(10, 5, 0), LayerName = "Walls" });
 		viewport.Entities.Add(new Circle { Center = new Point3D(2, 2, 0), Radius = 1.5, Color = Color.Red, ColorMethod = Method.byEntity, LineTypePattern = new[] { 0.5f, -0.25f }, LineTypeMethod = Method.byEntity });
@@ -32,7 +32,7 @@ static class Program
 		reference.Transformation.Matrix = new double[,] { { 0, -2, 0, 4 }, { 2, 0, 0, 1 }, { 0, 0, 2, 0 }, { 0, 0, 0, 1 } };
 		viewport.Entities.Add(reference);
 
-		Module1.hc(loader);
+		Module1.Export(loader);
 		foreach (Acad.AcadEntity entity in model.Entities)
 		{
 			Console.WriteLine(entity);
@@ -40,7 +40,7 @@ static class Program
 		Console.WriteLine("layers: {0}; line types: {1}; blocks: {2}", string.Join(", ", model.Layers), string.Join(", ", model.LineTypes), string.Join(", ", model.Blocks));
 		Form hidden = viewport.FindForm();
 		Console.WriteLine("hidden form: owner {0}, bounds {1}, client size {2}, in taskbar {3}", hidden.Owner == window ? "the host window" : "" + hidden.Owner, hidden.Bounds, hidden.ClientSize, hidden.ShowInTaskbar);
-		Module1.hd(loader);
+		Module1.Close(loader);
 		window.Close();
 	}
 }

@@ -211,26 +211,26 @@ internal partial class Module1
 	[global::System.Runtime.InteropServices.DllImport("native", EntryPoint = "AcadIndexTriangle_new", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
-	public static extern unsafe global::Acad.AcadIndexTriangle* rx(global::Acad.AcadIndexTriangle* p0, uint p1, uint p2, uint p3);
+	public static extern unsafe global::Acad.AcadIndexTriangle* NewAcadIndexTriangle(global::Acad.AcadIndexTriangle* p0, uint p1, uint p2, uint p3);
 
 	[global::System.Runtime.InteropServices.DllImport("native", EntryPoint = "AcadColor_rgb", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
-	public static extern unsafe global::Acad.AcadColor* ry(global::Acad.AcadColor* p0, uint p1);
+	public static extern unsafe global::Acad.AcadColor* NewAcadColor(global::Acad.AcadColor* p0, uint p1);
 
 	[global::System.Runtime.InteropServices.DllImport("native", EntryPoint = "AcadColor_id", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
-	public static extern unsafe global::Acad.AcadColor* ry(global::Acad.AcadColor* p0, global::Acad.AcadColorID p1);
+	public static extern unsafe global::Acad.AcadColor* NewAcadColor(global::Acad.AcadColor* p0, global::Acad.AcadColorID p1);
 
 	[global::System.Runtime.InteropServices.DllImport("native", EntryPoint = "AcadVCT3_xyz", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
-	public static extern unsafe global::Acad.AcadVCT3* rz(global::Acad.AcadVCT3* p0, double* p1, double* p2, double* p3);
+	public static extern unsafe global::Acad.AcadVCT3* NewAcadVCT3(global::Acad.AcadVCT3* p0, double* p1, double* p2, double* p3);
 
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
-	public static extern unsafe global::Acad.AcadVCT3* rz(global::Acad.AcadVCT3* p0);
+	public static extern unsafe global::Acad.AcadVCT3* NewAcadVCT3(global::Acad.AcadVCT3* p0);
 
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
@@ -243,28 +243,28 @@ internal partial class Module1
 	[global::System.Runtime.InteropServices.DllImport("native", EntryPoint = "AcadMatrix_new", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
-	public static extern unsafe global::Acad.AcadMatrix* sc(global::Acad.AcadMatrix* p0, global::a.bw* p1);
+	public static extern unsafe global::Acad.AcadMatrix* NewAcadMatrix(global::Acad.AcadMatrix* p0, global::a.bw* p1);
 
 	[global::System.Runtime.InteropServices.DllImport("native", EntryPoint = "AcadMatrix_decompose", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
 	[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-	public static extern unsafe bool sd(global::Acad.AcadMatrix* p0, double* p1, double* p2, double* p3, double* p4, global::Acad.AcadVCT3* p5);
+	public static extern unsafe bool DecomposeAcadMatrix(global::Acad.AcadMatrix* p0, double* p1, double* p2, double* p3, double* p4, global::Acad.AcadVCT3* p5);
 
 	[global::System.Runtime.InteropServices.DllImport("native", EntryPoint = "AcadEntityInfo_new", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
-	public static extern unsafe global::Acad.AcadEntityInfo* se(global::Acad.AcadEntityInfo* p0, global::Acad.AcadSpaceType p1, global::Acad.ILayer* p2, global::Acad.IBlock* p3, global::Acad.AcadColor* p4, global::Acad.ILineType* p5);
+	public static extern unsafe global::Acad.AcadEntityInfo* NewAcadEntityInfo(global::Acad.AcadEntityInfo* p0, global::Acad.AcadSpaceType p1, global::Acad.ILayer* p2, global::Acad.IBlock* p3, global::Acad.AcadColor* p4, global::Acad.ILineType* p5);
 
 	[global::System.Runtime.InteropServices.DllImport("native", EntryPoint = "AcadTextProps_new", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
-	public static extern unsafe global::Acad.AcadTextProps* sf(global::Acad.AcadTextProps* p0, double* p1);
+	public static extern unsafe global::Acad.AcadTextProps* NewAcadTextProps(global::Acad.AcadTextProps* p0, double* p1);
 
 	[global::System.Runtime.InteropServices.DllImport("native", EntryPoint = "AcadTextPos_new", CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
 	[global::System.Security.SuppressUnmanagedCodeSecurity]
-	public static extern unsafe global::Acad.AcadTextPos* sg(global::Acad.AcadTextPos* p0, global::Acad.AcadVCT3* p1, global::Acad.AcadVCT3* p2, double* p3);
+	public static extern unsafe global::Acad.AcadTextPos* NewAcadTextPos(global::Acad.AcadTextPos* p0, global::Acad.AcadVCT3* p1, global::Acad.AcadVCT3* p2, double* p3);
 
 	[global::System.Runtime.InteropServices.DllImport("msvcr90.dll", EntryPoint = "__CxxRegisterExceptionObject", SetLastError = true, CallingConvention = global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
@@ -427,7 +427,7 @@ internal partial class Module1
 	/// <summary>
 	/// The host model that the loader writes to, kept through the GCHandle at +0.
 	/// </summary>
-	internal static unsafe global::Acad.AcadModel gt(global::Eyeshot.EyeshotLoader* e)
+	internal static unsafe global::Acad.AcadModel HostModel(global::Eyeshot.EyeshotLoader* e)
 	{
 		return (global::Acad.AcadModel)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(new global::System.IntPtr(*(int*)e)).Target;
 	}
@@ -441,7 +441,7 @@ internal partial class Module1
 	/// Frees an AcadVCT3 vector's buffer and zeroes begin, end and capacity, so calling it twice is
 	/// harmless.
 	/// </summary>
-	internal static unsafe void gv(global::Acad.vAcadVCT3* e)
+	internal static unsafe void FreeVCT3Vector(global::Acad.vAcadVCT3* e)
 	{
 		global::Acad.vAcadVCT3* first = (global::Acad.vAcadVCT3*)((int)e + 4);
 		uint buffer = (uint)(*(int*)first);
@@ -455,50 +455,50 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// A new AcadVCT3 vector holding the points, its room reserved by ja; gv and delete free it.
+	/// A new AcadVCT3 vector holding the points, its room reserved by ja; FreeVCT3Vector and delete free it.
 	/// </summary>
-	internal static unsafe global::Acad.vAcadVCT3* gw(global::devDept.Geometry.Point3D[] points)
+	internal static unsafe global::Acad.vAcadVCT3* NewVCT3Vector(global::devDept.Geometry.Point3D[] points)
 	{
 		global::std.ah* vector = (global::std.ah*)@new(16);
 		ja(vector, (uint)points.Length);
 		for (int i = 0; i < points.Length; i++)
 		{
-			gx((global::Acad.AcadVCT3*)(*(int*)((int)vector + 8)), points[i]);
+			ToVCT3((global::Acad.AcadVCT3*)(*(int*)((int)vector + 8)), points[i]);
 			*(int*)((int)vector + 8) += 24;
 		}
 		return (global::Acad.vAcadVCT3*)vector;
 	}
 
-	internal static unsafe global::Acad.AcadVCT3* gx(global::Acad.AcadVCT3* e, global::devDept.Geometry.Point3D point)
+	internal static unsafe global::Acad.AcadVCT3* ToVCT3(global::Acad.AcadVCT3* e, global::devDept.Geometry.Point3D point)
 	{
 		double x = point.X;
 		double y = point.Y;
 		double z = point.Z;
-		return rz(e, &x, &y, &z);
+		return NewAcadVCT3(e, &x, &y, &z);
 	}
 
 	/// <summary>
 	/// The host's entity info: the layer by its name, the block being written (model space when
-	/// there is none), and the colour and line type that ha and gz choose.
+	/// there is none), and the colour and line type that HostColor and HostLineType choose.
 	/// </summary>
-	internal static unsafe global::Acad.AcadEntityInfo* gy(global::Eyeshot.EyeshotLoader* e, global::devDept.Eyeshot.Entities.Entity entity, global::Acad.AcadEntityInfo* info)
+	internal static unsafe global::Acad.AcadEntityInfo* EntityInfo(global::Eyeshot.EyeshotLoader* e, global::devDept.Eyeshot.Entities.Entity entity, global::Acad.AcadEntityInfo* info)
 	{
 		global::Acad.IBlock* block = (global::Acad.IBlock*)(*(int*)((int)e + 4));
 		global::Acad.AcadSpaceType space = block == null ? global::Acad.AcadSpaceType.ModelSpace : global::Acad.AcadSpaceType.Block;
-		return se(info, space, gt(e).Layer(entity.LayerName), block, ha(e, entity), gz(e, entity));
+		return NewAcadEntityInfo(info, space, HostModel(e).Layer(entity.LayerName), block, HostColor(e, entity), HostLineType(e, entity));
 	}
 
 	/// <summary>
 	/// Chooses the line type to export: the entity's own pattern, the loader's layer slot at +76 or
 	/// the block slot at +80.
 	/// </summary>
-	internal static unsafe global::Acad.ILineType* gz(global::Eyeshot.EyeshotLoader* e, global::devDept.Eyeshot.Entities.Entity entity)
+	internal static unsafe global::Acad.ILineType* HostLineType(global::Eyeshot.EyeshotLoader* e, global::devDept.Eyeshot.Entities.Entity entity)
 	{
 		switch (entity.LineTypeMethod)
 		{
 			case global::devDept.Eyeshot.EntityUtility.colorLineTypeMethodType.byEntity:
 			{
-				return gz(e, entity.LineTypePattern);
+				return HostLineType(e, entity.LineTypePattern);
 			}
 			case global::devDept.Eyeshot.EntityUtility.colorLineTypeMethodType.byLayer:
 			{
@@ -520,14 +520,14 @@ internal partial class Module1
 	/// Returns a pointer to the colour to export: a converted entity colour, the layer colour at
 	/// +84 or the block colour at +92.
 	/// </summary>
-	internal static unsafe global::Acad.AcadColor* ha(global::Eyeshot.EyeshotLoader* e, global::devDept.Eyeshot.Entities.Entity entity)
+	internal static unsafe global::Acad.AcadColor* HostColor(global::Eyeshot.EyeshotLoader* e, global::devDept.Eyeshot.Entities.Entity entity)
 	{
 		switch (entity.ColorMethod)
 		{
 			case global::devDept.Eyeshot.EntityUtility.colorLineTypeMethodType.byEntity:
 			{
 				global::System.Drawing.Color color = entity.Color;
-				return ha(e, color);
+				return HostColor(e, color);
 			}
 			case global::devDept.Eyeshot.EntityUtility.colorLineTypeMethodType.byLayer:
 			{
@@ -548,24 +548,24 @@ internal partial class Module1
 	/// <summary>
 	/// The host's line type for the entity's own dash pattern.
 	/// </summary>
-	internal static unsafe global::Acad.ILineType* gz(global::Eyeshot.EyeshotLoader* e, float[] pattern)
+	internal static unsafe global::Acad.ILineType* HostLineType(global::Eyeshot.EyeshotLoader* e, float[] pattern)
 	{
-		return gt(e).LineType(pattern);
+		return HostModel(e).LineType(pattern);
 	}
 
 	/// <summary>
 	/// The host colour for the entity's own colour, built at +100; it holds until the next entity.
 	/// </summary>
-	internal static unsafe global::Acad.AcadColor* ha(global::Eyeshot.EyeshotLoader* e, global::System.Drawing.Color color)
+	internal static unsafe global::Acad.AcadColor* HostColor(global::Eyeshot.EyeshotLoader* e, global::System.Drawing.Color color)
 	{
-		return ry((global::Acad.AcadColor*)((int)e + 100), (uint)color.ToArgb() & 0xFFFFFFu);
+		return NewAcadColor((global::Acad.AcadColor*)((int)e + 100), (uint)color.ToArgb() & 0xFFFFFFu);
 	}
 
 	/// <summary>
 	/// The module's start, called by the host: a loader that writes to the host's model, and the
 	/// hidden viewport form shown owned by the host's window; the viewport is handed back.
 	/// </summary>
-	internal static unsafe global::Eyeshot.EyeshotLoader* hb(global::HWND__* window, global::Acad.AcadModel model, out global::devDept.Eyeshot.ViewportUltimate viewport)
+	internal static unsafe global::Eyeshot.EyeshotLoader* Start(global::HWND__* window, global::Acad.AcadModel model, out global::devDept.Eyeshot.ViewportUltimate viewport)
 	{
 		global::Eyeshot.EyeshotLoader* e = (global::Eyeshot.EyeshotLoader*)@new(108);
 		global::Eyeshot.CfesViewportForm form = new global::Eyeshot.CfesViewportForm();
@@ -574,8 +574,8 @@ internal partial class Module1
 		*(int*)((int)e + 8) = (int)global::System.Runtime.InteropServices.GCHandle.ToIntPtr(global::System.Runtime.InteropServices.GCHandle.Alloc(form));
 		*(int*)((int)e + 76) = (int)model.LineType("ByLayer");
 		*(int*)((int)e + 80) = (int)model.LineType("ByBlock");
-		ry((global::Acad.AcadColor*)((int)e + 84), global::Acad.AcadColorID.ByLayer);
-		ry((global::Acad.AcadColor*)((int)e + 92), global::Acad.AcadColorID.ByBlock);
+		NewAcadColor((global::Acad.AcadColor*)((int)e + 84), global::Acad.AcadColorID.ByLayer);
+		NewAcadColor((global::Acad.AcadColor*)((int)e + 92), global::Acad.AcadColorID.ByBlock);
 		form.Show(new global::Eyeshot.WindowWrapper(window));
 		viewport = form.m_Viewport;
 		return e;
@@ -584,16 +584,16 @@ internal partial class Module1
 	/// <summary>
 	/// Exports the entities of the viewport to the host's model.
 	/// </summary>
-	internal static unsafe void hc(global::Eyeshot.EyeshotLoader* e)
+	internal static unsafe void Export(global::Eyeshot.EyeshotLoader* e)
 	{
 		global::devDept.Eyeshot.ViewportUltimate viewport = ((global::Eyeshot.CfesViewportForm)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(new global::System.IntPtr(*(int*)((int)e + 8))).Target).m_Viewport;
-		he(e, viewport, viewport.Entities);
+		ExportEntities(e, viewport, viewport.Entities);
 	}
 
 	/// <summary>
 	/// The host's teardown: closes the hidden form and frees the loader.
 	/// </summary>
-	internal static unsafe void hd(global::Eyeshot.EyeshotLoader* e)
+	internal static unsafe void Close(global::Eyeshot.EyeshotLoader* e)
 	{
 		global::System.Runtime.InteropServices.GCHandle form = global::System.Runtime.InteropServices.GCHandle.FromIntPtr(new global::System.IntPtr(*(int*)((int)e + 8)));
 		((global::Eyeshot.CfesViewportForm)form.Target).Close();
@@ -606,7 +606,7 @@ internal partial class Module1
 	/// Sends each entity to its writer by exact runtime type; subclasses of a listed type and
 	/// unlisted types are skipped, and a null list does nothing.
 	/// </summary>
-	internal static unsafe void he(global::Eyeshot.EyeshotLoader* e, global::devDept.Eyeshot.ViewportUltimate viewport, global::System.Collections.Generic.List<global::devDept.Eyeshot.Entities.Entity> entities)
+	internal static unsafe void ExportEntities(global::Eyeshot.EyeshotLoader* e, global::devDept.Eyeshot.ViewportUltimate viewport, global::System.Collections.Generic.List<global::devDept.Eyeshot.Entities.Entity> entities)
 	{
 		if (entities != null)
 		{
@@ -614,162 +614,162 @@ internal partial class Module1
 			while (enumerator.MoveNext())
 			{
 				global::devDept.Eyeshot.Entities.Entity entity = enumerator.Current;
-				global::System.Type type = ((object)entity).GetType();
+				global::System.Type type = entity.GetType();
 				// Exact type equality is used instead of is-checks, so the order of branches does
 				// not matter, and an Arc is never sent to the Circle writer.
 				if ((object)type == (object)typeof(global::devDept.Eyeshot.Entities.Line))
 				{
-					hf(e, (global::devDept.Eyeshot.Entities.Line)((object)entity));
+					WriteLine(e, (global::devDept.Eyeshot.Entities.Line)entity);
 				}
 				else if ((object)type == (object)typeof(global::devDept.Eyeshot.Entities.Curve))
 				{
-					hi(e, (global::devDept.Eyeshot.Entities.Curve)((object)entity));
+					WriteCurve(e, (global::devDept.Eyeshot.Entities.Curve)entity);
 				}
 				else if ((object)type == (object)typeof(global::devDept.Eyeshot.Entities.LinearPath))
 				{
-					hg(e, (global::devDept.Eyeshot.Entities.LinearPath)((object)entity));
+					WriteLinearPath(e, (global::devDept.Eyeshot.Entities.LinearPath)entity);
 				}
 				else if ((object)type == (object)typeof(global::devDept.Eyeshot.Entities.Mesh))
 				{
-					hh(e, (global::devDept.Eyeshot.Entities.Mesh)((object)entity));
+					WriteMesh(e, (global::devDept.Eyeshot.Entities.Mesh)entity);
 				}
 				else if ((object)type == (object)typeof(global::devDept.Eyeshot.Entities.Circle))
 				{
-					hj(e, (global::devDept.Eyeshot.Entities.Circle)((object)entity));
+					WriteCircle(e, (global::devDept.Eyeshot.Entities.Circle)entity);
 				}
 				else if ((object)type == (object)typeof(global::devDept.Eyeshot.Entities.Arc))
 				{
-					hk(e, (global::devDept.Eyeshot.Entities.Arc)((object)entity));
+					WriteArc(e, (global::devDept.Eyeshot.Entities.Arc)entity);
 				}
 				else if ((object)type == (object)typeof(global::devDept.Eyeshot.Entities.Ellipse))
 				{
-					hl(e, (global::devDept.Eyeshot.Entities.Ellipse)((object)entity));
+					WriteEllipse(e, (global::devDept.Eyeshot.Entities.Ellipse)entity);
 				}
 				else if ((object)type == (object)typeof(global::devDept.Eyeshot.Entities.EllipticalArc))
 				{
-					hm(e, (global::devDept.Eyeshot.Entities.EllipticalArc)((object)entity));
+					WriteEllipticalArc(e, (global::devDept.Eyeshot.Entities.EllipticalArc)entity);
 				}
 				else if ((object)type == (object)typeof(global::devDept.Eyeshot.Entities.Point))
 				{
-					hn(e, (global::devDept.Eyeshot.Entities.Point)((object)entity));
+					WritePoint(e, (global::devDept.Eyeshot.Entities.Point)entity);
 				}
 				else if ((object)type == (object)typeof(global::devDept.Eyeshot.Entities.Text))
 				{
-					ho(e, (global::devDept.Eyeshot.Entities.Text)((object)entity));
+					WriteText(e, (global::devDept.Eyeshot.Entities.Text)entity);
 				}
 				else if ((object)type == (object)typeof(global::devDept.Eyeshot.Entities.AlignedDim))
 				{
-					hp(e, (global::devDept.Eyeshot.Entities.AlignedDim)((object)entity));
+					WriteAlignedDim(e, (global::devDept.Eyeshot.Entities.AlignedDim)entity);
 				}
 				else if ((object)type == (object)typeof(global::devDept.Eyeshot.Entities.Attribute))
 				{
-					hq(e, (global::devDept.Eyeshot.Entities.Attribute)((object)entity));
+					WriteAttribute(e, (global::devDept.Eyeshot.Entities.Attribute)entity);
 				}
 				else if ((object)type == (object)typeof(global::devDept.Eyeshot.Entities.BlockReference))
 				{
-					hr(e, viewport, (global::devDept.Eyeshot.Entities.BlockReference)((object)entity));
+					WriteBlockReference(e, viewport, (global::devDept.Eyeshot.Entities.BlockReference)entity);
 				}
 			}
 		}
 	}
 
-	internal static unsafe void hf(global::Eyeshot.EyeshotLoader* e, global::devDept.Eyeshot.Entities.Line line)
+	internal static unsafe void WriteLine(global::Eyeshot.EyeshotLoader* e, global::devDept.Eyeshot.Entities.Line line)
 	{
 		global::Acad.AcadEntityInfo info;
 		global::Acad.AcadVCT3 start;
 		global::Acad.AcadVCT3 end;
-		gt(e).AddLine(gy(e, line, &info), gx(&start, line.StartPoint), gx(&end, line.EndPoint));
+		HostModel(e).AddLine(EntityInfo(e, line, &info), ToVCT3(&start, line.StartPoint), ToVCT3(&end, line.EndPoint));
 	}
 
-	internal static unsafe void hg(global::Eyeshot.EyeshotLoader* e, global::devDept.Eyeshot.Entities.LinearPath path)
+	internal static unsafe void WriteLinearPath(global::Eyeshot.EyeshotLoader* e, global::devDept.Eyeshot.Entities.LinearPath path)
 	{
 		global::Acad.AcadEntityInfo info;
-		global::Acad.vAcadVCT3* vertices = gw(path.Vertices);
-		gt(e).AddPolyline(gy(e, path, &info), vertices);
-		gv(vertices);
+		global::Acad.vAcadVCT3* vertices = NewVCT3Vector(path.Vertices);
+		HostModel(e).AddPolyline(EntityInfo(e, path, &info), vertices);
+		FreeVCT3Vector(vertices);
 		delete(vertices);
 	}
 
 	/// <summary>
-	/// The triangles go into an AcadIndexTriangle vector of 12-byte elements, built in place by rx.
+	/// The triangles go into an AcadIndexTriangle vector of 12-byte elements, built in place by NewAcadIndexTriangle.
 	/// </summary>
-	internal static unsafe void hh(global::Eyeshot.EyeshotLoader* e, global::devDept.Eyeshot.Entities.Mesh mesh)
+	internal static unsafe void WriteMesh(global::Eyeshot.EyeshotLoader* e, global::devDept.Eyeshot.Entities.Mesh mesh)
 	{
 		global::Acad.AcadEntityInfo info;
-		global::Acad.vAcadVCT3* vertices = gw(mesh.Vertices);
+		global::Acad.vAcadVCT3* vertices = NewVCT3Vector(mesh.Vertices);
 		global::Acad.vAcadIndexTriangle* triangles = (global::Acad.vAcadIndexTriangle*)@new(16);
 		int buffer = (int)@new((uint)mesh.Triangles.Length * 12);
 		for (int i = 0; i < mesh.Triangles.Length; i++)
 		{
-			rx((global::Acad.AcadIndexTriangle*)(buffer + i * 12), (uint)mesh.Triangles[i].V1, (uint)mesh.Triangles[i].V2, (uint)mesh.Triangles[i].V3);
+			NewAcadIndexTriangle((global::Acad.AcadIndexTriangle*)(buffer + i * 12), (uint)mesh.Triangles[i].V1, (uint)mesh.Triangles[i].V2, (uint)mesh.Triangles[i].V3);
 		}
 		*(int*)((int)triangles + 4) = buffer;
 		*(int*)((int)triangles + 8) = buffer + mesh.Triangles.Length * 12;
 		*(int*)((int)triangles + 12) = buffer + mesh.Triangles.Length * 12;
-		gt(e).AddMesh(gy(e, mesh, &info), vertices, triangles);
-		gv(vertices);
+		HostModel(e).AddMesh(EntityInfo(e, mesh, &info), vertices, triangles);
+		FreeVCT3Vector(vertices);
 		delete(vertices);
-		hy(triangles);
+		FreeIndexTriangleVector(triangles);
 		delete(triangles);
 	}
 
-	internal static unsafe void hi(global::Eyeshot.EyeshotLoader* e, global::devDept.Eyeshot.Entities.Curve curve)
+	internal static unsafe void WriteCurve(global::Eyeshot.EyeshotLoader* e, global::devDept.Eyeshot.Entities.Curve curve)
 	{
 		global::Acad.AcadEntityInfo info;
-		global::Acad.vAcadVCT3* controlPoints = gw(curve.ControlPoints);
-		gt(e).AddSpline(gy(e, curve, &info), controlPoints, curve.KnotVector, curve.Degree);
-		gv(controlPoints);
+		global::Acad.vAcadVCT3* controlPoints = NewVCT3Vector(curve.ControlPoints);
+		HostModel(e).AddSpline(EntityInfo(e, curve, &info), controlPoints, curve.KnotVector, curve.Degree);
+		FreeVCT3Vector(controlPoints);
 		delete(controlPoints);
 	}
 
-	internal static unsafe void hj(global::Eyeshot.EyeshotLoader* e, global::devDept.Eyeshot.Entities.Circle circle)
+	internal static unsafe void WriteCircle(global::Eyeshot.EyeshotLoader* e, global::devDept.Eyeshot.Entities.Circle circle)
 	{
 		global::Acad.AcadEntityInfo info;
 		global::Acad.AcadVCT3 center;
-		gt(e).AddCircle(gy(e, circle, &info), gx(&center, circle.Center), circle.Radius);
+		HostModel(e).AddCircle(EntityInfo(e, circle, &info), ToVCT3(&center, circle.Center), circle.Radius);
 	}
 
-	internal static unsafe void hk(global::Eyeshot.EyeshotLoader* e, global::devDept.Eyeshot.Entities.Arc arc)
+	internal static unsafe void WriteArc(global::Eyeshot.EyeshotLoader* e, global::devDept.Eyeshot.Entities.Arc arc)
 	{
 		global::Acad.AcadEntityInfo info;
 		global::Acad.AcadVCT3 center;
-		gt(e).AddArc(gy(e, arc, &info), gx(&center, arc.Center), arc.Radius, arc.StartAngle, arc.EndAngle);
+		HostModel(e).AddArc(EntityInfo(e, arc, &info), ToVCT3(&center, arc.Center), arc.Radius, arc.StartAngle, arc.EndAngle);
 	}
 
 	/// <summary>
 	/// The host takes the first axis as a vector from the centre and the second as a ratio to it.
 	/// </summary>
-	internal static unsafe void hl(global::Eyeshot.EyeshotLoader* e, global::devDept.Eyeshot.Entities.Ellipse ellipse)
+	internal static unsafe void WriteEllipse(global::Eyeshot.EyeshotLoader* e, global::devDept.Eyeshot.Entities.Ellipse ellipse)
 	{
 		global::Acad.AcadEntityInfo info;
 		global::Acad.AcadVCT3 center;
 		global::Acad.AcadVCT3 axis;
 		double radius = ellipse.RadiusX;
 		double zero = 0.0;
-		gt(e).AddEllipse(gy(e, ellipse, &info), gx(&center, ellipse.Center), rz(&axis, &radius, &zero, &zero), ellipse.RadiusY / ellipse.RadiusX);
+		HostModel(e).AddEllipse(EntityInfo(e, ellipse, &info), ToVCT3(&center, ellipse.Center), NewAcadVCT3(&axis, &radius, &zero, &zero), ellipse.RadiusY / ellipse.RadiusX);
 	}
 
-	internal static unsafe void hm(global::Eyeshot.EyeshotLoader* e, global::devDept.Eyeshot.Entities.EllipticalArc arc)
+	internal static unsafe void WriteEllipticalArc(global::Eyeshot.EyeshotLoader* e, global::devDept.Eyeshot.Entities.EllipticalArc arc)
 	{
 		global::Acad.AcadEntityInfo info;
 		global::Acad.AcadVCT3 center;
 		global::Acad.AcadVCT3 axis;
 		double radius = arc.RadiusX;
 		double zero = 0.0;
-		gt(e).AddEllipticalArc(gy(e, arc, &info), gx(&center, arc.Center), rz(&axis, &radius, &zero, &zero), arc.RadiusY / arc.RadiusX, arc.StartAngle, arc.EndAngle);
+		HostModel(e).AddEllipticalArc(EntityInfo(e, arc, &info), ToVCT3(&center, arc.Center), NewAcadVCT3(&axis, &radius, &zero, &zero), arc.RadiusY / arc.RadiusX, arc.StartAngle, arc.EndAngle);
 	}
 
-	internal static unsafe void hn(global::Eyeshot.EyeshotLoader* e, global::devDept.Eyeshot.Entities.Point point)
+	internal static unsafe void WritePoint(global::Eyeshot.EyeshotLoader* e, global::devDept.Eyeshot.Entities.Point point)
 	{
 		global::Acad.AcadEntityInfo info;
 		global::Acad.AcadVCT3 position;
-		gt(e).AddPoint(gy(e, point, &info), gx(&position, point.Position));
+		HostModel(e).AddPoint(EntityInfo(e, point, &info), ToVCT3(&position, point.Position));
 	}
 
 	/// <summary>
 	/// A text, aligned at its insertion point; with a tag it is an attribute.
 	/// </summary>
-	internal static unsafe void ho(global::Eyeshot.EyeshotLoader* e, global::devDept.Eyeshot.Entities.Text text, string tag = null)
+	internal static unsafe void WriteText(global::Eyeshot.EyeshotLoader* e, global::devDept.Eyeshot.Entities.Text text, string tag = null)
 	{
 		global::Acad.AcadEntityInfo info;
 		global::Acad.AcadVCT3 insertion;
@@ -777,22 +777,22 @@ internal partial class Module1
 		global::Acad.AcadTextProps props;
 		double height = text.Height;
 		double rotation = text.Rotation;
-		gx(&insertion, text.InsertionPoint);
-		gt(e).AddText(gy(e, text, &info), sg(&position, &insertion, &insertion, &rotation), sf(&props, &height), text.TextString, tag);
+		ToVCT3(&insertion, text.InsertionPoint);
+		HostModel(e).AddText(EntityInfo(e, text, &info), NewAcadTextPos(&position, &insertion, &insertion, &rotation), NewAcadTextProps(&props, &height), text.TextString, tag);
 	}
 
-	internal static unsafe void hp(global::Eyeshot.EyeshotLoader* e, global::devDept.Eyeshot.Entities.AlignedDim dimension)
+	internal static unsafe void WriteAlignedDim(global::Eyeshot.EyeshotLoader* e, global::devDept.Eyeshot.Entities.AlignedDim dimension)
 	{
 		global::Acad.AcadEntityInfo info;
 		global::Acad.AcadVCT3 first;
 		global::Acad.AcadVCT3 second;
 		global::Acad.AcadVCT3 dimLine;
-		gt(e).AddAlignedDim(gy(e, dimension, &info), gx(&first, dimension.ExtLine1), gx(&second, dimension.ExtLine2), gx(&dimLine, dimension.DimLinePosition), dimension.Text);
+		HostModel(e).AddAlignedDim(EntityInfo(e, dimension, &info), ToVCT3(&first, dimension.ExtLine1), ToVCT3(&second, dimension.ExtLine2), ToVCT3(&dimLine, dimension.DimLinePosition), dimension.Text);
 	}
 
-	internal static unsafe void hq(global::Eyeshot.EyeshotLoader* e, global::devDept.Eyeshot.Entities.Attribute attribute)
+	internal static unsafe void WriteAttribute(global::Eyeshot.EyeshotLoader* e, global::devDept.Eyeshot.Entities.Attribute attribute)
 	{
-		ho(e, attribute, attribute.Tag);
+		WriteText(e, attribute, attribute.Tag);
 	}
 
 	/// <summary>
@@ -800,16 +800,16 @@ internal partial class Module1
 	/// into the host block of that name; then the reference itself, with the insertion point, scale
 	/// and rotation of its transformation.
 	/// </summary>
-	internal static unsafe void hr(global::Eyeshot.EyeshotLoader* e, global::devDept.Eyeshot.ViewportUltimate viewport, global::devDept.Eyeshot.Entities.BlockReference reference)
+	internal static unsafe void WriteBlockReference(global::Eyeshot.EyeshotLoader* e, global::devDept.Eyeshot.ViewportUltimate viewport, global::devDept.Eyeshot.Entities.BlockReference reference)
 	{
-		global::Acad.AcadModel model = gt(e);
+		global::Acad.AcadModel model = HostModel(e);
 		global::Acad.IBlock* block = model.FindBlock(reference.BlockName);
 		if (block == null)
 		{
 			block = model.AddBlock(reference.BlockName);
 			int outer = *(int*)((int)e + 4);
 			*(int*)((int)e + 4) = (int)block;
-			he(e, viewport, viewport.Blocks[reference.BlockName].Entities);
+			ExportEntities(e, viewport, viewport.Blocks[reference.BlockName].Entities);
 			*(int*)((int)e + 4) = outer;
 		}
 		double* rows = stackalloc double[16];
@@ -818,16 +818,16 @@ internal partial class Module1
 			rows[i] = reference.Transformation.Matrix[i / 4, i % 4];
 		}
 		global::Acad.AcadMatrix matrix;
-		sc(&matrix, (global::a.bw*)rows);
+		NewAcadMatrix(&matrix, (global::a.bw*)rows);
 		double scaleX;
 		double scaleY;
 		double scaleZ;
 		double rotation;
 		global::Acad.AcadVCT3 insertion;
 		global::Acad.AcadEntityInfo info;
-		if (sd(&matrix, &scaleX, &scaleY, &scaleZ, &rotation, &insertion))
+		if (DecomposeAcadMatrix(&matrix, &scaleX, &scaleY, &scaleZ, &rotation, &insertion))
 		{
-			model.AddBlockReference(gy(e, reference, &info), block, &insertion, scaleX, scaleY, scaleZ, rotation);
+			model.AddBlockReference(EntityInfo(e, reference, &info), block, &insertion, scaleX, scaleY, scaleZ, rotation);
 		}
 	}
 
@@ -856,7 +856,7 @@ internal partial class Module1
 		rl((global::ATL.x*)e);
 	}
 
-	internal static unsafe void hx(global::Acad.vAcadVCT2* e)
+	internal static unsafe void FreeVCT2Vector(global::Acad.vAcadVCT2* e)
 	{
 		global::Acad.vAcadVCT2* first = (global::Acad.vAcadVCT2*)((int)e + 4);
 		uint buffer = (uint)(*(int*)first);
@@ -869,7 +869,7 @@ internal partial class Module1
 		*(int*)((int)e + 12) = 0;
 	}
 
-	internal static unsafe void hy(global::Acad.vAcadIndexTriangle* e)
+	internal static unsafe void FreeIndexTriangleVector(global::Acad.vAcadIndexTriangle* e)
 	{
 		global::Acad.vAcadIndexTriangle* first = (global::Acad.vAcadIndexTriangle*)((int)e + 4);
 		uint buffer = (uint)(*(int*)first);
@@ -886,7 +886,7 @@ internal partial class Module1
 	/// The inner vectors are destroyed through ov before the outer buffer is freed, since each one
 	/// owns its own buffer.
 	/// </summary>
-	internal static unsafe void hz(global::Acad.vvAcadVCT3* e)
+	internal static unsafe void FreeVCT3VectorVector(global::Acad.vvAcadVCT3* e)
 	{
 		global::Acad.vvAcadVCT3* first = (global::Acad.vvAcadVCT3*)((int)e + 4);
 		uint buffer = (uint)(*(int*)first);

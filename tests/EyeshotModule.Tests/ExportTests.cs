@@ -29,12 +29,12 @@ public unsafe class ExportTests : IDisposable
 	public ExportTests()
 	{
 		host.Show();
-		loader = Module1.hb((HWND__*)host.Handle, model, out viewport);
+		loader = Module1.Start((HWND__*)host.Handle, model, out viewport);
 	}
 
 	public void Dispose()
 	{
-		Module1.hd(loader);
+		Module1.Close(loader);
 		host.Dispose();
 	}
 
@@ -70,7 +70,7 @@ public unsafe class ExportTests : IDisposable
 			new Unlisted()
 		});
 
-		Module1.hc(loader);
+		Module1.Export(loader);
 
 		Assert.Equal(new[]
 		{
@@ -100,8 +100,8 @@ public unsafe class ExportTests : IDisposable
 	{
 		var entity = new Line { Color = Color.Lime, ColorMethod = method, LineTypePattern = new[] { 2f, -1f }, LineTypeMethod = method };
 
-		Assert.Equal(lineType, model.LineTypes[(int)Module1.gz(loader, entity) - 1]);
-		Assert.Equal(colour, Module1.ha(loader, entity)->ToString());
+		Assert.Equal(lineType, model.LineTypes[(int)Module1.HostLineType(loader, entity) - 1]);
+		Assert.Equal(colour, Module1.HostColor(loader, entity)->ToString());
 	}
 
 	[Fact]
@@ -113,8 +113,8 @@ public unsafe class ExportTests : IDisposable
 		viewport.Entities.Add(new BlockReference { BlockName = "Mark" });
 		viewport.Entities.Add(new BlockReference { BlockName = "Mark" });
 
-		Module1.hc(loader);
-		Module1.he(loader, viewport, null);
+		Module1.Export(loader);
+		Module1.ExportEntities(loader, viewport, null);
 
 		Assert.Equal(new[] { "Point", "BlockReference Mark", "BlockReference Mark" }, model.Entities.Select(entity => entity.Kind));
 		Assert.Equal(new[] { "Mark" }, model.Blocks);
@@ -128,7 +128,7 @@ public unsafe class ExportTests : IDisposable
 		reference.Transformation.Matrix = new double[,] { { -1, 0, 0, 5 }, { 0, 1, 0, 0 }, { 0, 0, 1, 0 }, { 0, 0, 0, 1 } };
 		viewport.Entities.Add(reference);
 
-		Module1.hc(loader);
+		Module1.Export(loader);
 
 		Assert.Equal("at (5,0,0) scale -1,1,1 rot 0", model.Entities.Single().Geometry);
 	}

@@ -8,7 +8,7 @@ public unsafe class VectorTests
 {
 	static std.ah* Vector(params double[] xs)
 	{
-		return (std.ah*)Module1.gw(xs.Select(x => new Point3D(x, 0, 0)).ToArray());
+		return (std.ah*)Module1.NewVCT3Vector(xs.Select(x => new Point3D(x, 0, 0)).ToArray());
 	}
 
 	static int Word(std.ah* vector, int offset)
@@ -58,8 +58,8 @@ public unsafe class VectorTests
 		Module1.mw(copy, Vector(9, 10));
 		Assert.Equal(new double[] { 9, 10 }, Xs(copy));
 
-		Module1.gv((vAcadVCT3*)copy);
-		Module1.gv((vAcadVCT3*)copy);
+		Module1.FreeVCT3Vector((vAcadVCT3*)copy);
+		Module1.FreeVCT3Vector((vAcadVCT3*)copy);
 		Assert.Equal(new[] { 0, 0, 0 }, new[] { Word(copy, 4), Word(copy, 8), Word(copy, 12) });
 	}
 }
