@@ -37,28 +37,28 @@ internal partial class Module1
 	internal static int gd;
 
 	[global::System.Runtime.CompilerServices.FixedAddressValueType]
-	internal static bool fn;
+	internal static bool ProcessPartInitialized;
 
 	[global::System.Runtime.CompilerServices.FixedAddressValueType]
-	internal static unsafe global::PostDllMain* fo;
+	internal static unsafe global::PostDllMain* PostDllMainState;
 
 	[global::System.Runtime.CompilerServices.FixedAddressValueType]
-	internal static bool fp;
+	internal static bool NativePartInitialized;
 
 	[global::System.Runtime.CompilerServices.FixedAddressValueType]
-	internal static int fq;
+	internal static int ModuleUsers;
 
 	[global::System.Runtime.CompilerServices.FixedAddressValueType]
-	internal static bool ft;
+	internal static bool NativeRuntimeStartedHere;
 
 	[global::System.Runtime.CompilerServices.FixedAddressValueType]
-	internal static uint fz;
+	internal static uint __exit_list_size;
 
 	[global::System.Runtime.CompilerServices.FixedAddressValueType]
-	internal static unsafe void** ga;
+	internal static unsafe void** __onexitbegin_m;
 
 	[global::System.Runtime.CompilerServices.FixedAddressValueType]
-	internal static unsafe void** gb;
+	internal static unsafe void** __onexitend_m;
 
 	[global::System.Runtime.CompilerServices.FixedAddressValueType]
 	internal static uint __native_dllmain_reason = uint.MaxValue;
@@ -342,28 +342,28 @@ internal partial class Module1
 	/// <summary>
 	/// Throws the module-load failure with its message and the exception that caused it.
 	/// </summary>
-	public static void sj(string p0, global::System.Exception p1)
+	public static void ThrowModuleLoadException(string p0, global::System.Exception p1)
 	{
 		throw new global::b.ModuleLoadException(p0, p1);
 	}
 
-	public static void sj(string p0)
+	public static void ThrowModuleLoadException(string p0)
 	{
-		sj(p0, null);
+		ThrowModuleLoadException(p0, null);
 	}
 
 	/// <summary>
 	/// The module-load failure without a message of its own.
 	/// </summary>
-	public static void sk()
+	public static void ThrowModuleLoadExceptionWithoutMessage()
 	{
-		sj(null);
+		ThrowModuleLoadException(null);
 	}
 
 	/// <summary>
 	/// A failure met while cleaning up after a failed load: both exceptions are passed on.
 	/// </summary>
-	public static void sl(global::System.Exception p0, global::System.Exception p1)
+	public static void ThrowModuleLoadExceptionHandlerException(global::System.Exception p0, global::System.Exception p1)
 	{
 		throw new global::b.ModuleLoadExceptionHandlerException(p0, p1);
 	}
@@ -371,7 +371,7 @@ internal partial class Module1
 	/// <summary>
 	/// Registers the unload handler for the domain's unload and the process's exit.
 	/// </summary>
-	public static void sm(global::System.EventHandler p0)
+	public static void AddUnloadHandler(global::System.EventHandler p0)
 	{
 		global::System.AppDomain.CurrentDomain.DomainUnload += p0;
 		global::System.AppDomain.CurrentDomain.ProcessExit += p0;
@@ -1731,7 +1731,7 @@ internal partial class Module1
 	/// Calls InternalDllMain for attach only when the module is a DLL; the flag at +0 and the
 	/// instance at +4 are kept for the matching detach in pj.
 	/// </summary>
-	internal static unsafe global::PostDllMain* pi(global::PostDllMain* e)
+	internal static unsafe global::PostDllMain* ConstructPostDllMain(global::PostDllMain* e)
 	{
 		*(int*)e = 0;
 		*(int*)e = AfxIsModuleDll();
@@ -1761,7 +1761,7 @@ internal partial class Module1
 	/// <summary>
 	/// Runs the attach notification now and registers po so detach runs at managed exit.
 	/// </summary>
-	internal static unsafe void pn()
+	internal static unsafe void AttachPerProcessPart()
 	{
 		RawDllMain(null, 1u, null);
 		delegate*<void> _Pfn2 = &po;
@@ -1778,7 +1778,7 @@ internal partial class Module1
 	/// when vcclrit has set one, or when the reason is neither attach (1) nor detach (0).
 	/// </summary>
 	[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static bool pp()
+	internal static bool ManagedInitializationAllowed()
 	{
 		if (__native_dllmain_reason == uint.MaxValue)
 		{
@@ -1791,36 +1791,36 @@ internal partial class Module1
 		return __native_dllmain_reason != 1u && __native_dllmain_reason != 0u;
 	}
 
-	internal static unsafe int pq(void* cookie)
+	internal static unsafe int DefaultDomainCallback(void* cookie)
 	{
 		global::System.GC.KeepAlive((object)int.MaxValue);
 		return 0;
 	}
 
 	/// <summary>
-	/// The module has a per-process part: pn attaches it and registers its detach.
+	/// The module has a per-process part: AttachPerProcessPart attaches it and registers its detach.
 	/// </summary>
 	[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static bool pr()
+	internal static bool HasPerProcessPart()
 	{
 		return true;
 	}
 
 	/// <summary>
-	/// The module has a native part: its MFC DLL state, which pi sets up.
+	/// The module has a native part: its MFC DLL state, which ConstructPostDllMain sets up.
 	/// </summary>
 	[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static bool ps()
+	internal static bool HasNativePart()
 	{
 		return true;
 	}
 
 	/// <summary>
-	/// The default domain's start: a call into it through pq.
+	/// The default domain's start: a call into it through DefaultDomainCallback.
 	/// </summary>
-	internal static unsafe void pu()
+	internal static unsafe void StartDefaultDomain()
 	{
-		pq(null);
+		DefaultDomainCallback(null);
 	}
 
 	/// <summary>
@@ -1828,9 +1828,9 @@ internal partial class Module1
 	/// still at state zero.
 	/// </summary>
 	[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static bool pt()
+	internal static bool NeedsNativeOrProcessInitialization()
 	{
-		if ((pr() && !fn) || (ps() && !fp && (int)__native_startup_state == 0))
+		if ((HasPerProcessPart() && !ProcessPartInitialized) || (HasNativePart() && !NativePartInitialized && __native_startup_state == global::__enative_startup_state.__uninitialized))
 		{
 			return true;
 		}
@@ -1875,17 +1875,17 @@ internal partial class Module1
 		ey = default(global::b.Progress.State);
 	}
 
-	internal static unsafe void qd(global::b.LanguageSupport* e)
+	internal static unsafe void InitializeDefaultDomain(global::b.LanguageSupport* e)
 	{
 		qt((global::ca*)e, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
-		pu();
+		StartDefaultDomain();
 	}
 
 	/// <summary>
 	/// Runs an exit list once, last in first out, then frees it and drops its reference on the lock.
 	/// </summary>
 	[global::System.Diagnostics.DebuggerStepThrough]
-	internal static unsafe void qe(ref void** _Begin, ref void** _End, ref uint _Size)
+	internal static unsafe void RunExitList(ref void** _Begin, ref void** _End, ref uint _Size)
 	{
 		if (_Size != 0)
 		{
@@ -1904,19 +1904,19 @@ internal partial class Module1
 	}
 
 	[global::System.Diagnostics.DebuggerStepThrough]
-	internal static unsafe void qh(global::b.LanguageSupport* e)
+	internal static unsafe void RegisterUnloadHandler(global::b.LanguageSupport* e)
 	{
 		qt((global::ca*)e, "The C++ module failed to load during registration for the unload events.\n");
-		sm(new global::System.EventHandler(qm));
+		AddUnloadHandler(new global::System.EventHandler(OnDomainUnload));
 	}
 
 	/// <summary>
 	/// The module's steps in order, each naming itself in the handle's message and recording its
-	/// progress: the default domain, native start-up and the per-process part when pt says they are
-	/// needed, the per-domain part, and the unload handler.
+	/// progress: the default domain, native start-up and the per-process part when
+	/// NeedsNativeOrProcessInitialization says they are needed, the per-domain part, and the unload handler.
 	/// </summary>
 	[global::System.Diagnostics.DebuggerStepThrough]
-	internal static unsafe void qi(global::b.LanguageSupport* e)
+	internal static unsafe void InitializeModule(global::b.LanguageSupport* e)
 	{
 		// The domain's own variables start from their initial values.
 		pv();
@@ -1930,38 +1930,38 @@ internal partial class Module1
 		if (fa)
 		{
 			fi = global::b.Progress.State.Started;
-			qd(e);
+			InitializeDefaultDomain(e);
 			fi = global::b.Progress.State.Finished;
 		}
-		if (pt())
+		if (NeedsNativeOrProcessInitialization())
 		{
 			qt((global::ca*)e, "The C++ module failed to load during native initialization.\n");
 			fd = global::b.Progress.State.Started;
-			if (!pp())
+			if (!ManagedInitializationAllowed())
 			{
 				throw new global::System.InvalidOperationException("Managed code cannot start while a native DllMain attaches or detaches the module.");
 			}
-			// The C runtime is started here only when nobody has started it yet; qk then ends it.
-			if (ps() && !fp)
+			// The C runtime is started here only when nobody has started it yet; RunProcessExit then ends it.
+			if (HasNativePart() && !NativePartInitialized)
 			{
 				if (__native_startup_state == global::__enative_startup_state.__uninitialized)
 				{
 					__native_startup_state = global::__enative_startup_state.__initializing;
-					fo = (global::PostDllMain*)@new(8);
-					pi(fo);
+					PostDllMainState = (global::PostDllMain*)@new(8);
+					ConstructPostDllMain(PostDllMainState);
 					__native_startup_state = global::__enative_startup_state.__initialized;
-					ft = true;
+					NativeRuntimeStartedHere = true;
 				}
-				fp = true;
+				NativePartInitialized = true;
 			}
 			fd = global::b.Progress.State.Finished;
 			qt((global::ca*)e, "The C++ module failed to load during process initialization.\n");
 			fl = global::b.Progress.State.Started;
-			if (pr() && !fn)
+			if (HasPerProcessPart() && !ProcessPartInitialized)
 			{
 				_initatexit_m();
-				pn();
-				fn = true;
+				AttachPerProcessPart();
+				ProcessPartInitialized = true;
 			}
 			fl = global::b.Progress.State.Finished;
 		}
@@ -1969,11 +1969,11 @@ internal partial class Module1
 		ey = global::b.Progress.State.Started;
 		_initatexit_app_domain();
 		ey = global::b.Progress.State.Finished;
-		qh(e);
+		RegisterUnloadHandler(e);
 		ff = 1;
 	}
 
-	internal static void qj()
+	internal static void RunDomainExit()
 	{
 		_app_exit_callback();
 	}
@@ -1982,27 +1982,27 @@ internal partial class Module1
 	/// Runs registered exit callbacks and resets the init flags; the C runtime is torn down only if
 	/// this module started it.
 	/// </summary>
-	internal static unsafe int qk(void* cookie)
+	internal static unsafe int RunProcessExit(void* cookie)
 	{
 		_exit_callback();
-		fn = false;
-		if (ft)
+		ProcessPartInitialized = false;
+		if (NativeRuntimeStartedHere)
 		{
 			_cexit();
 			// Native startup goes back to its initial state so a later load can start again.
-			__native_startup_state = default(global::__enative_startup_state);
-			ft = false;
+			__native_startup_state = global::__enative_startup_state.__uninitialized;
+			NativeRuntimeStartedHere = false;
 		}
-		fp = false;
+		NativePartInitialized = false;
 		return 0;
 	}
 
 	/// <summary>
-	/// The default domain's end: qk runs the process-wide exit functions.
+	/// The default domain's end: RunProcessExit runs the process-wide exit functions.
 	/// </summary>
-	internal static unsafe void ql()
+	internal static unsafe void EndDefaultDomain()
 	{
-		qk(null);
+		RunProcessExit(null);
 	}
 
 	/// <summary>
@@ -2011,44 +2011,45 @@ internal partial class Module1
 	/// </summary>
 	[global::System.Runtime.ConstrainedExecution.PrePrepareMethod]
 	[global::System.Runtime.ConstrainedExecution.ReliabilityContract(global::System.Runtime.ConstrainedExecution.Consistency.WillNotCorruptState, global::System.Runtime.ConstrainedExecution.Cer.Success)]
-	internal static void qm(object source, global::System.EventArgs arguments)
+	internal static void OnDomainUnload(object source, global::System.EventArgs arguments)
 	{
 		if (ff != 0 && global::System.Threading.Interlocked.Exchange(ref ev, 1) == 0)
 		{
-			// Shared teardown through ql happens only when this is the last user in the count fq.
-			bool lastUser = global::System.Threading.Interlocked.Decrement(ref fq) == 0;
+			// Shared teardown through EndDefaultDomain happens only when this is the last user counted in
+			// ModuleUsers.
+			bool lastUser = global::System.Threading.Interlocked.Decrement(ref ModuleUsers) == 0;
 			_app_exit_callback();
 			if (lastUser)
 			{
-				ql();
+				EndDefaultDomain();
 			}
 		}
 	}
 
 	/// <summary>
 	/// Undoes a partial init after a failure; errors thrown here are passed on together with the
-	/// first exception through sl.
+	/// first exception through ThrowModuleLoadExceptionHandlerException.
 	/// </summary>
 	[global::System.Diagnostics.DebuggerStepThrough]
 	[global::System.Runtime.ConstrainedExecution.ReliabilityContract(global::System.Runtime.ConstrainedExecution.Consistency.WillNotCorruptState, global::System.Runtime.ConstrainedExecution.Cer.Success)]
-	internal static unsafe void qn(global::b.LanguageSupport* e, global::System.Exception innerException)
+	internal static unsafe void CleanUpFailedLoad(global::b.LanguageSupport* e, global::System.Exception innerException)
 	{
 		try
 		{
-			bool lastUser = global::System.Threading.Interlocked.Decrement(ref fq) == 0;
-			qj();
+			bool lastUser = global::System.Threading.Interlocked.Decrement(ref ModuleUsers) == 0;
+			RunDomainExit();
 			if (lastUser)
 			{
-				ql();
+				EndDefaultDomain();
 			}
 		}
 		catch (global::System.Exception exception)
 		{
-			sl(innerException, exception);
+			ThrowModuleLoadExceptionHandlerException(innerException, exception);
 		}
 		catch
 		{
-			sl(innerException, null);
+			ThrowModuleLoadExceptionHandlerException(innerException, null);
 		}
 	}
 
@@ -2059,14 +2060,14 @@ internal partial class Module1
 	static unsafe Module1()
 	{
 		global::b.LanguageSupport* e = (global::b.LanguageSupport*)@new(4);
-		qp(e);
+		ConstructLanguageSupport(e);
 		try
 		{
-			qo(e);
+			LoadModule(e);
 		}
 		finally
 		{
-			qq(e);
+			DestroyLanguageSupport(e);
 			delete(e);
 		}
 	}
@@ -2077,7 +2078,7 @@ internal partial class Module1
 	/// </summary>
 	[global::System.Diagnostics.DebuggerStepThrough]
 	[global::System.Runtime.ConstrainedExecution.ReliabilityContract(global::System.Runtime.ConstrainedExecution.Consistency.WillNotCorruptState, global::System.Runtime.ConstrainedExecution.Cer.Success)]
-	internal static unsafe void qo(global::b.LanguageSupport* e)
+	internal static unsafe void LoadModule(global::b.LanguageSupport* e)
 	{
 		bool registered = false;
 		global::System.Runtime.CompilerServices.RuntimeHelpers.PrepareConstrainedRegions();
@@ -2091,37 +2092,37 @@ internal partial class Module1
 			}
 			finally
 			{
-				global::System.Threading.Interlocked.Increment(ref fq);
+				global::System.Threading.Interlocked.Increment(ref ModuleUsers);
 				registered = true;
 			}
-			qi(e);
+			InitializeModule(e);
 		}
 		catch (global::System.Exception exception)
 		{
-			// Cleanup runs only when the user count was taken, keeping fq balanced.
+			// Cleanup runs only when the user count was taken, keeping ModuleUsers balanced.
 			if (registered)
 			{
-				qn(e, exception);
+				CleanUpFailedLoad(e, exception);
 			}
-			sj(qu((global::ca*)e), exception);
+			ThrowModuleLoadException(qu((global::ca*)e), exception);
 		}
 		catch
 		{
 			if (registered)
 			{
-				qn(e, null);
+				CleanUpFailedLoad(e, null);
 			}
-			sj(qu((global::ca*)e), null);
+			ThrowModuleLoadException(qu((global::ca*)e), null);
 		}
 	}
 
-	internal static unsafe global::b.LanguageSupport* qp(global::b.LanguageSupport* e)
+	internal static unsafe global::b.LanguageSupport* ConstructLanguageSupport(global::b.LanguageSupport* e)
 	{
 		qr((global::ca*)e);
 		return e;
 	}
 
-	internal static unsafe void qq(global::b.LanguageSupport* e)
+	internal static unsafe void DestroyLanguageSupport(global::b.LanguageSupport* e)
 	{
 		qs((global::ca*)e);
 	}
@@ -2281,9 +2282,9 @@ internal partial class Module1
 		if (re())
 		{
 			global::System.IntPtr table = global::System.Runtime.InteropServices.Marshal.AllocHGlobal(32 * global::System.IntPtr.Size);
-			ga = (void**)_encode_pointer(table.ToPointer());
-			gb = ga;
-			fz = 32u;
+			__onexitbegin_m = (void**)_encode_pointer(table.ToPointer());
+			__onexitend_m = __onexitbegin_m;
+			__exit_list_size = 32u;
 			result = 1;
 		}
 		return result;
@@ -2329,22 +2330,22 @@ internal partial class Module1
 	internal static unsafe int _atexit_m(delegate*<void> _Function)
 	{
 		int result = -1;
-		if (fz != 0 && rc())
+		if (__exit_list_size != 0 && rc())
 		{
 			try
 			{
-				void** begin = (void**)_decode_pointer(ga);
-				void** end = (void**)_decode_pointer(gb);
+				void** begin = (void**)_decode_pointer(__onexitbegin_m);
+				void** end = (void**)_decode_pointer(__onexitend_m);
 				uint count = (uint)(end - begin);
-				if (count == fz)
+				if (count == __exit_list_size)
 				{
-					begin = (void**)global::System.Runtime.InteropServices.Marshal.ReAllocHGlobal(new global::System.IntPtr(begin), new global::System.IntPtr(2 * fz * global::System.IntPtr.Size)).ToPointer();
+					begin = (void**)global::System.Runtime.InteropServices.Marshal.ReAllocHGlobal(new global::System.IntPtr(begin), new global::System.IntPtr(2 * __exit_list_size * global::System.IntPtr.Size)).ToPointer();
 					end = begin + count;
-					fz = 2 * fz;
-					ga = (void**)_encode_pointer(begin);
+					__exit_list_size = 2 * __exit_list_size;
+					__onexitbegin_m = (void**)_encode_pointer(begin);
 				}
 				*end = _encode_pointer((void*)_Function);
-				gb = (void**)_encode_pointer(end + 1);
+				__onexitend_m = (void**)_encode_pointer(end + 1);
 				result = 0;
 			}
 			finally
@@ -2358,12 +2359,12 @@ internal partial class Module1
 	[global::System.Diagnostics.DebuggerStepThrough]
 	internal static unsafe void _exit_callback()
 	{
-		qe(ref ga, ref gb, ref fz);
+		RunExitList(ref __onexitbegin_m, ref __onexitend_m, ref __exit_list_size);
 	}
 
 	[global::System.Diagnostics.DebuggerStepThrough]
 	internal static unsafe void _app_exit_callback()
 	{
-		qe(ref __onexitbegin_app_domain, ref __onexitend_app_domain, ref __exit_list_size_app_domain);
+		RunExitList(ref __onexitbegin_app_domain, ref __onexitend_app_domain, ref __exit_list_size_app_domain);
 	}
 }

@@ -21,20 +21,20 @@ public unsafe class StartupTests
 	static void UseRegisterAndUnloadTwice()
 	{
 		UseAndRegister();
-		Module1.qm(null, EventArgs.Empty);
-		Module1.qm(null, EventArgs.Empty);
+		Module1.OnDomainUnload(null, EventArgs.Empty);
+		Module1.OnDomainUnload(null, EventArgs.Empty);
 		AppDomain.CurrentDomain.SetData("exits", Environment.GetEnvironmentVariable("MODULE1_EXITS"));
 	}
 
 	static void StartWhileADllMainRuns()
 	{
-		Module1.fn = false;
+		Module1.ProcessPartInitialized = false;
 		Module1.__native_dllmain_reason = 1;
 		b.LanguageSupport* e = (b.LanguageSupport*)Module1.@new(4);
-		Module1.qp(e);
+		Module1.ConstructLanguageSupport(e);
 		try
 		{
-			Module1.qo(e);
+			Module1.LoadModule(e);
 		}
 		catch (b.ModuleLoadException exception)
 		{
@@ -51,10 +51,10 @@ public unsafe class StartupTests
 	public void TheFirstUseInitialisesTheModuleOnce()
 	{
 		Assert.Equal(1, Module1.ff);
-		Assert.Equal(1, Module1.fq);
-		Assert.True(Module1.fn && Module1.fp);
+		Assert.Equal(1, Module1.ModuleUsers);
+		Assert.True(Module1.ProcessPartInitialized && Module1.NativePartInitialized);
 		Assert.Equal(b.Progress.State.Finished, Module1.ey);
-		Assert.True(Module1.fz >= 32 && Module1.__exit_list_size_app_domain == 32);
+		Assert.True(Module1.__exit_list_size >= 32 && Module1.__exit_list_size_app_domain == 32);
 	}
 
 	[Fact]
