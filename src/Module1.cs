@@ -455,12 +455,13 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// A new AcadVCT3 vector holding the points, its room reserved by ja; FreeVCT3Vector and delete free it.
+	/// A new AcadVCT3 vector holding the points, its room reserved by ReserveVCT3Vector; FreeVCT3Vector
+	/// and delete free it.
 	/// </summary>
 	internal static unsafe global::Acad.vAcadVCT3* NewVCT3Vector(global::devDept.Geometry.Point3D[] points)
 	{
 		global::std.ah* vector = (global::std.ah*)@new(16);
-		ja(vector, (uint)points.Length);
+		ReserveVCT3Vector(vector, (uint)points.Length);
 		for (int i = 0; i < points.Length; i++)
 		{
 			ToVCT3((global::Acad.AcadVCT3*)(*(int*)((int)vector + 8)), points[i]);
@@ -953,7 +954,7 @@ internal partial class Module1
 	/// returns false for zero without allocating.
 	/// </summary>
 	[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool ja(global::std.ah* e, uint _Capacity)
+	internal static unsafe bool ReserveVCT3Vector(global::std.ah* e, uint _Capacity)
 	{
 		*(int*)((int)e + 4) = 0;
 		*(int*)((int)e + 8) = 0;
@@ -963,12 +964,12 @@ internal partial class Module1
 			return false;
 		}
 		// 178956970 is the largest count whose byte size, count * 24, still fits a 32-bit size;
-		// above it kv is called before any allocation.
+		// above it ThrowVectorTooLong is called before any allocation.
 		if (178956970 < _Capacity)
 		{
-			kv();
+			ThrowVectorTooLong();
 		}
-		global::Acad.AcadVCT3* buffer = kx((global::std.av*)e, _Capacity);
+		global::Acad.AcadVCT3* buffer = AllocateVCT3s((global::std.av*)e, _Capacity);
 		*(int*)((int)e + 4) = (int)buffer;
 		*(int*)((int)e + 8) = (int)buffer;
 		*(int*)((int)e + 12) = (int)_Capacity * 24 + (int)buffer;
@@ -1204,7 +1205,7 @@ internal partial class Module1
 	/// <summary>
 	/// The vector would outgrow a 32-bit size.
 	/// </summary>
-	internal static void kv()
+	internal static void ThrowVectorTooLong()
 	{
 		throw new global::System.ArgumentOutOfRangeException("_Count", "vector<T> too long");
 	}
@@ -1214,7 +1215,7 @@ internal partial class Module1
 		delete((void*)_Ptr);
 	}
 
-	internal static unsafe global::Acad.AcadVCT3* kx(global::std.av* e, uint _Count)
+	internal static unsafe global::Acad.AcadVCT3* AllocateVCT3s(global::std.av* e, uint _Count)
 	{
 		return (global::Acad.AcadVCT3*)@new(_Count * 24);
 	}
@@ -1300,14 +1301,14 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Copy-constructs an AcadVCT3 vector: ja reserves exactly the source's size, and pd copies the
-	/// elements; an empty source leaves the vector empty with no buffer.
+	/// Copy-constructs an AcadVCT3 vector: ReserveVCT3Vector reserves exactly the source's size, and
+	/// UninitializedCopyVCT3s copies the elements; an empty source leaves the vector empty with no buffer.
 	/// </summary>
-	internal static unsafe global::std.ah* mw(global::std.ah* e, global::std.ah* _Right)
+	internal static unsafe global::std.ah* CopyVCT3Vector(global::std.ah* e, global::std.ah* _Right)
 	{
-		if (ja(e, (uint)((*(int*)((int)_Right + 8) - *(int*)((int)_Right + 4)) / 24)))
+		if (ReserveVCT3Vector(e, (uint)((*(int*)((int)_Right + 8) - *(int*)((int)_Right + 4)) / 24)))
 		{
-			*(int*)((int)e + 8) = (int)pd(e, (global::Acad.AcadVCT3*)(*(int*)((int)_Right + 4)), (global::Acad.AcadVCT3*)(*(int*)((int)_Right + 8)), (global::Acad.AcadVCT3*)(*(int*)((int)e + 4)));
+			*(int*)((int)e + 8) = (int)UninitializedCopyVCT3s(e, (global::Acad.AcadVCT3*)(*(int*)((int)_Right + 4)), (global::Acad.AcadVCT3*)(*(int*)((int)_Right + 8)), (global::Acad.AcadVCT3*)(*(int*)((int)e + 4)));
 		}
 		return e;
 	}
@@ -1471,7 +1472,7 @@ internal partial class Module1
 				// element written and the return is the lowest one written.
 				source = (global::Acad.vAcadVCT3*)((int)source - 16);
 				destination = (global::Acad.vAcadVCT3*)((int)destination - 16);
-				ow((global::std.ah*)destination, (global::std.ah*)source);
+				AssignVCT3Vector((global::std.ah*)destination, (global::std.ah*)source);
 			}
 			while ((int)source != (int)_First);
 		}
@@ -1581,18 +1582,18 @@ internal partial class Module1
 	/// Copy-assigns one AcadVCT3 vector (24-byte elements, begin/end/capacity words at +4/+8/+12)
 	/// into another; self-assignment is a no-op and e is always returned.
 	/// </summary>
-	internal static unsafe global::std.ah* ow(global::std.ah* e, global::std.ah* _Right)
+	internal static unsafe global::std.ah* AssignVCT3Vector(global::std.ah* e, global::std.ah* _Right)
 	{
 		if ((int)e != (int)_Right)
 		{
 			int rightLast = *(int*)((int)_Right + 8);
 			int rightFirst = *(int*)((int)_Right + 4);
 			int newSize = (rightLast - rightFirst) / 24;
-			// An empty source only clears the target through oz, so the target keeps no stale
+			// An empty source only clears the target through ClearVCT3Vector, so the target keeps no stale
 			// elements.
 			if (newSize == 0)
 			{
-				oz(e);
+				ClearVCT3Vector(e);
 			}
 			else
 			{
@@ -1604,7 +1605,7 @@ internal partial class Module1
 				{
 					// The end word is recomputed from the source length rounded to whole 24-byte
 					// elements; a 72-byte source gives 3 elements and an end of first + 72.
-					pc((global::Acad.AcadVCT3*)rightFirst, (global::Acad.AcadVCT3*)rightLast, (global::Acad.AcadVCT3*)oldFirst);
+					CopyVCT3s((global::Acad.AcadVCT3*)rightFirst, (global::Acad.AcadVCT3*)rightLast, (global::Acad.AcadVCT3*)oldFirst);
 					*(int*)((int)e + 8) = (*(int*)((int)_Right + 8) - *(int*)((int)_Right + 4)) / 24 * 24 + *(int*)((int)e + 4);
 				}
 				else
@@ -1621,29 +1622,29 @@ internal partial class Module1
 						capacity = (*(int*)((int)e + 12) - oldFirst) / 24;
 					}
 					// With enough capacity, the first oldSize elements overwrite what is there and
-					// the rest are appended by pd after the old end; with oldSize 2 and newSize 5
+					// the rest are appended by UninitializedCopyVCT3s after the old end; with oldSize 2 and newSize 5
 					// the middle is source + 48.
 					if ((uint)newSize <= (uint)capacity)
 					{
 						int source = *(int*)((int)_Right + 4);
 						global::Acad.AcadVCT3* middle = (global::Acad.AcadVCT3*)(oldSize * 24 + source);
-						pc((global::Acad.AcadVCT3*)source, middle, (global::Acad.AcadVCT3*)oldFirst);
-						*(int*)((int)e + 8) = (int)pd(e, middle, (global::Acad.AcadVCT3*)(*(int*)((int)_Right + 8)), (global::Acad.AcadVCT3*)(*(int*)((int)e + 8)));
+						CopyVCT3s((global::Acad.AcadVCT3*)source, middle, (global::Acad.AcadVCT3*)oldFirst);
+						*(int*)((int)e + 8) = (int)UninitializedCopyVCT3s(e, middle, (global::Acad.AcadVCT3*)(*(int*)((int)_Right + 8)), (global::Acad.AcadVCT3*)(*(int*)((int)e + 8)));
 					}
 					else
 					{
-						// The old buffer is freed before ja allocates the new one, so a failed
+						// The old buffer is freed before ReserveVCT3Vector allocates the new one, so a failed
 						// allocation leaves the target empty rather than holding the old data.
 						if (oldFirst != 0)
 						{
 							delete((void*)oldFirst);
 						}
 						uint count = (uint)((*(int*)((int)_Right + 8) - *(int*)((int)_Right + 4)) / 24);
-						// ja returns false only for a zero count, and the new end is set only when
+						// ReserveVCT3Vector returns false only for a zero count, and the new end is set only when
 						// a buffer was obtained.
-						if (ja(e, count))
+						if (ReserveVCT3Vector(e, count))
 						{
-							*(int*)((int)e + 8) = (int)pd(e, (global::Acad.AcadVCT3*)(*(int*)((int)_Right + 4)), (global::Acad.AcadVCT3*)(*(int*)((int)_Right + 8)), (global::Acad.AcadVCT3*)(*(int*)((int)e + 4)));
+							*(int*)((int)e + 8) = (int)UninitializedCopyVCT3s(e, (global::Acad.AcadVCT3*)(*(int*)((int)_Right + 4)), (global::Acad.AcadVCT3*)(*(int*)((int)_Right + 8)), (global::Acad.AcadVCT3*)(*(int*)((int)e + 4)));
 						}
 					}
 				}
@@ -1665,7 +1666,7 @@ internal partial class Module1
 		{
 			if (_Ptr != null)
 			{
-				mw((global::std.ah*)_Ptr, (global::std.ah*)_Val);
+				CopyVCT3Vector((global::std.ah*)_Ptr, (global::std.ah*)_Val);
 			}
 			constructed = true;
 		}
@@ -1696,7 +1697,7 @@ internal partial class Module1
 	/// <summary>
 	/// Empties the vector by moving its end back to its begin; the buffer is kept.
 	/// </summary>
-	internal static unsafe void oz(global::std.ah* e)
+	internal static unsafe void ClearVCT3Vector(global::std.ah* e)
 	{
 		*(int*)((int)e + 8) = *(int*)((int)e + 4);
 	}
@@ -1704,7 +1705,7 @@ internal partial class Module1
 	/// <summary>
 	/// Copies the 24-byte elements of [_First,_Last) to _Dest and returns one past the last written.
 	/// </summary>
-	internal static unsafe global::Acad.AcadVCT3* pc(global::Acad.AcadVCT3* _First, global::Acad.AcadVCT3* _Last, global::Acad.AcadVCT3* _Dest)
+	internal static unsafe global::Acad.AcadVCT3* CopyVCT3s(global::Acad.AcadVCT3* _First, global::Acad.AcadVCT3* _Last, global::Acad.AcadVCT3* _Dest)
 	{
 		while (_First != _Last)
 		{
@@ -1714,11 +1715,11 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Copies into room not yet holding elements; the elements are plain values, so this is pc.
+	/// Copies into room not yet holding elements; the elements are plain values, so this is CopyVCT3s.
 	/// </summary>
-	internal static unsafe global::Acad.AcadVCT3* pd(global::std.ah* e, global::Acad.AcadVCT3* _First, global::Acad.AcadVCT3* _Last, global::Acad.AcadVCT3* _Dest)
+	internal static unsafe global::Acad.AcadVCT3* UninitializedCopyVCT3s(global::std.ah* e, global::Acad.AcadVCT3* _First, global::Acad.AcadVCT3* _Last, global::Acad.AcadVCT3* _Dest)
 	{
-		return pc(_First, _Last, _Dest);
+		return CopyVCT3s(_First, _Last, _Dest);
 	}
 
 	[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
